@@ -1,0 +1,38 @@
+namespace CRMIntf {
+    using RemObjects.DataAbstract;
+    using RemObjects.DataAbstract.Server;
+    using RemObjects.SDK;
+    using RemObjects.SDK.Server;
+    using System.Xml.Serialization;
+    
+    /// <summary>
+    /// Adds no calls of its own. All methods are inherited; only the interface name below is set
+    /// here.
+    /// </summary>
+    public class EventSvc_AsyncProxy : DORVAVIAEventSvc_AsyncProxy, IEventSvc_Async {
+        
+        public EventSvc_AsyncProxy(IMessage aMessage, IClientChannel aClientChannel) : 
+                base(aMessage, aClientChannel) {
+        }
+        
+        public EventSvc_AsyncProxy(IMessage aMessage, IClientChannel aClientChannel, string aOverrideInterfaceName) : 
+                base(aMessage, aClientChannel, aOverrideInterfaceName) {
+        }
+        
+        public EventSvc_AsyncProxy(RemObjects.SDK.IRemoteService aRemoteService) : 
+                base(aRemoteService) {
+        }
+        
+        public EventSvc_AsyncProxy(RemObjects.SDK.IRemoteService aRemoteService, string aOverrideInterfaceName) : 
+                base(aRemoteService, aOverrideInterfaceName) {
+        }
+        
+        /// <summary>
+        /// Every inherited call is addressed to this name, so it must match the server's service
+        /// name.
+        /// </summary>
+        protected override string __GetInterfaceName() {
+            return "EventSvc";
+        }
+    }
+}

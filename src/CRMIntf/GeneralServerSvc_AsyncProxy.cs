@@ -1,0 +1,38 @@
+namespace CRMIntf {
+    using RemObjects.DataAbstract;
+    using RemObjects.DataAbstract.Server;
+    using RemObjects.SDK;
+    using RemObjects.SDK.Server;
+    using System.Xml.Serialization;
+    
+    /// <summary>
+    /// Adds no calls of its own. All methods are inherited; only the interface name below is set
+    /// here.
+    /// </summary>
+    public class GeneralServerSvc_AsyncProxy : DORVAVIAGeneralServerSvc_AsyncProxy, IGeneralServerSvc_Async {
+        
+        public GeneralServerSvc_AsyncProxy(IMessage aMessage, IClientChannel aClientChannel) : 
+                base(aMessage, aClientChannel) {
+        }
+        
+        public GeneralServerSvc_AsyncProxy(IMessage aMessage, IClientChannel aClientChannel, string aOverrideInterfaceName) : 
+                base(aMessage, aClientChannel, aOverrideInterfaceName) {
+        }
+        
+        public GeneralServerSvc_AsyncProxy(RemObjects.SDK.IRemoteService aRemoteService) : 
+                base(aRemoteService) {
+        }
+        
+        public GeneralServerSvc_AsyncProxy(RemObjects.SDK.IRemoteService aRemoteService, string aOverrideInterfaceName) : 
+                base(aRemoteService, aOverrideInterfaceName) {
+        }
+        
+        /// <summary>
+        /// Every inherited call is addressed to this name, so it must match the server's service
+        /// name.
+        /// </summary>
+        protected override string __GetInterfaceName() {
+            return "GeneralServerSvc";
+        }
+    }
+}

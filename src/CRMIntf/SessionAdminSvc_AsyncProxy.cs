@@ -1,0 +1,54 @@
+using System;
+using RemObjects.SDK;
+using RemObjects.SDK.Types;
+using RemObjects.SDK.Server;
+using RemObjects.DataAbstract;
+using RemObjects.DataAbstract.Schema;
+using RemObjects.DataAbstract.Linq;
+using RemObjects.DataAbstract.DataProviders;
+using RemObjects.DataAbstract.Data;
+using RemObjects.DataAbstract.Store;
+using RemObjects.DataAbstract.Linq.Remote;
+using RemObjects.DataAbstract.Server;
+namespace CRMIntf
+{
+  /// <summary>
+  /// Only the interface name is set here. All operations come from DORVAVIASessionAdminSvc_AsyncProxy.
+  /// </summary>
+  public class SessionAdminSvc_AsyncProxy : DORVAVIASessionAdminSvc_AsyncProxy, ISessionAdminSvc_Async
+  {
+
+	#region Ctors
+	public SessionAdminSvc_AsyncProxy(IMessage aMessage, IClientChannel aClientChannel) : base(aMessage, aClientChannel)
+	{
+
+	}
+
+
+	public SessionAdminSvc_AsyncProxy(IMessage aMessage, IClientChannel aClientChannel, String aOverrideInterfaceName) : base(aMessage, aClientChannel, aOverrideInterfaceName)
+	{
+
+	}
+
+
+	public SessionAdminSvc_AsyncProxy(IRemoteService aRemoteService) : base(aRemoteService)
+	{
+
+	}
+
+
+	public SessionAdminSvc_AsyncProxy(IRemoteService aRemoteService, String aOverrideInterfaceName) : base(aRemoteService, aOverrideInterfaceName)
+	{
+
+	}
+
+	#endregion
+	/// <summary>
+	/// Inherited requests target "SessionAdminSvc" unless an override name was given.
+	/// </summary>
+	protected override String __GetInterfaceName()
+	{
+		return "SessionAdminSvc";
+	}
+  }
+}

@@ -1,0 +1,18 @@
+using System;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+namespace GalnoVio
+{
+    public partial class _404 : System.Web.UI.Page
+    {
+        /// <summary>
+        /// Nothing runs here; the page shows only its markup.
+        /// </summary>
+        protected void Page_Load(object sender, EventArgs e)
+        {
+
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+
+namespace GalnoVio.education.mu
+{
+    public partial class stage1 : System.Web.UI.Page
+    {
+        /// <summary>
+        /// Stage 1 content is all in the markup, so this page has no server-side logic.
+        /// </summary>
+        protected void Page_Load(object sender, EventArgs e)
+        {
+
+        }
+    }
+}

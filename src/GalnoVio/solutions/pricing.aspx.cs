@@ -1,0 +1,23 @@
+using System;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+namespace GalnoVio.solutions
+{
+    public partial class pricing : System.Web.UI.Page
+    {
+        public Product MasterTyped
+        {
+            // The cast throws InvalidCastException if this page's master is not Product.
+            get { return (Product)this.Master; }
+        }
+
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            // The title names the model selection step, which comes before the ownership and
+            // subscription pages.
+            MasterTyped.PageTitle = "Upfront Pricing: Select Model";
+        }
+    }
+}
