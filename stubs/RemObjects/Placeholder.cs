@@ -1,0 +1,1 @@
+namespace RemObjects.SDK { public class Placeholder {} }
