@@ -1,10 +1,8 @@
 using System;
 using RemObjects.SDK;
 using RemObjects.SDK.Types;
-using RemObjects.SDK.Server;
 
 namespace CRMIntf {
-using DK;
 
 #region Interface Declarations
 

@@ -1,6 +1,5 @@
 using System;
 using RemObjects.SDK;
-using RemObjects.SDK.Server;
 
 namespace CRMIntf
 {

@@ -1,6 +1,5 @@
 using System;
 using RemObjects.DataAbstract;
-using RemObjects.DataAbstract.Linq;
 using RemObjects.SDK.Types;
 using RemObjects.DataAbstract.Server;
 

@@ -3,7 +3,6 @@ using RemObjects.SDK.Types;
 using System.Xml.Serialization;
 using RemObjects.SDK;
 using System.ServiceModel;
-using RemObjects.SDK.Server;
 namespace CRMIntf
 {
     /// <summary>

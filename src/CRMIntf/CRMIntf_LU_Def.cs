@@ -285,7 +285,7 @@ namespace CRMIntf {
     }
     
     [System.Reflection.Obfuscation(Exclude=true)]
-    public class DORVAVIALongProcessStatusSpecificEvt_EventSinkInvoker : RemObjects.SDK.EventSinkInvoker {
+    public partial class DORVAVIALongProcessStatusSpecificEvt_EventSinkInvoker : RemObjects.SDK.EventSinkInvoker {
         
         [System.Reflection.Obfuscation(Exclude=true)]
         public static void Invoke_SpecificStatusChanged(RemObjects.SDK.IROEventSinkHandlers __Handlers, RemObjects.SDK.IMessage __Message) {
@@ -312,7 +312,7 @@ namespace CRMIntf {
     }
     
     [System.Reflection.Obfuscation(Exclude=true)]
-    public class DORVAVIALongProcessStatusAllEvt_EventSinkInvoker : RemObjects.SDK.EventSinkInvoker {
+    public partial class DORVAVIALongProcessStatusAllEvt_EventSinkInvoker : RemObjects.SDK.EventSinkInvoker {
         
         [System.Reflection.Obfuscation(Exclude=true)]
         public static void Invoke_AllStatusChanged(RemObjects.SDK.IROEventSinkHandlers __Handlers, RemObjects.SDK.IMessage __Message) {

@@ -2,7 +2,6 @@ namespace CRMIntf {
     using RemObjects.DataAbstract;
     using RemObjects.DataAbstract.Server;
     using RemObjects.SDK;
-    using RemObjects.SDK.Server;
     using System.Xml.Serialization;
     
     /// <summary>

@@ -2,8 +2,6 @@ using System;
 using RemObjects.SDK;
 using RemObjects.SDK.Types;
 using RemObjects.DataAbstract.Server;
-using RemObjects.DataAbstract.Descriptions;
-using RemObjects.DataAbstract.Types;
 
 namespace CRMIntf {
   /// <summary>

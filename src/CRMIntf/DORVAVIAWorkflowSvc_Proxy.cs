@@ -1,8 +1,6 @@
 using RemObjects.SDK;
 using RemObjects.SDK.Types;
 using RemObjects.DataAbstract.Server;
-using RemObjects.DataAbstract.Descriptions;
-using RemObjects.DataAbstract.Types;
 
 namespace CRMIntf {
   /// <summary>

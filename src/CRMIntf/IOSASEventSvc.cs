@@ -41,6 +41,16 @@ namespace CRMIntf
 	} // IOSASEventSvc_Async
 	#endregion Schema entity Service declaration
 
+	#region Schema entity Service declaration
+	public interface IEventSvc : IOSASEventSvc
+	{
+	} // IEventSvc
+
+	public interface IEventSvc_Async : IOSASEventSvc_Async
+	{
+	} // IEventSvc_Async
+	#endregion Schema entity Service declaration
+
 	#region IOSASGeneralDataEvt Event Sink declaration
 	/// <summary>
 	/// The Name here is the wire name the server uses for this sink, and InvokerClass ties it to
@@ -60,7 +70,7 @@ namespace CRMIntf
 	/// Turns incoming event messages into calls on the sink, and fires outgoing ones on the
 	/// channel.
 	/// </summary>
-	public class DORVAVIAGeneralDataEvt_EventSinkInvoker : RemObjects.SDK.EventSinkInvoker {
+	public partial class DORVAVIAGeneralDataEvt_EventSinkInvoker : RemObjects.SDK.EventSinkInvoker {
 
 		
 
@@ -127,7 +137,7 @@ namespace CRMIntf
 	/// Dispatcher for shutdown events; three of the four carry no payload and are fired with null
 	/// data.
 	/// </summary>
-	public class DORVAVIAGeneralServerEvt_EventSinkInvoker : RemObjects.SDK.EventSinkInvoker {
+	public partial class DORVAVIAGeneralServerEvt_EventSinkInvoker : RemObjects.SDK.EventSinkInvoker {
 
 		
 
@@ -248,6 +258,12 @@ namespace CRMIntf
 	} // IOSASGeneralServerSvc_Async
 	#endregion Schema entity Service declaration
 
+	#region Schema entity Service declaration
+	public interface IGeneralServerSvc_Async : IOSASGeneralServerSvc_Async
+	{
+	} // IGeneralServerSvc_Async
+	#endregion Schema entity Service declaration
+
 	#region IOSASGeneralUserEvt Event Sink declaration
 	/// <summary>
 	/// Wire name and invoker binding for per-user messages, including the server forcing a logout.
@@ -269,7 +285,7 @@ namespace CRMIntf
 	/// <summary>
 	/// Dispatcher for per-user events.
 	/// </summary>
-	public class DORVAVIAGeneralUserEvt_EventSinkInvoker : RemObjects.SDK.EventSinkInvoker {
+	public partial class DORVAVIAGeneralUserEvt_EventSinkInvoker : RemObjects.SDK.EventSinkInvoker {
 
 		
 
@@ -346,6 +362,16 @@ namespace CRMIntf
 	#endregion Schema entity Service declaration
 
 	#region Schema entity Service declaration
+	public interface IImportSvc : IOSASImportSvc
+	{
+	} // IImportSvc
+
+	public interface IImportSvc_Async : IOSASImportSvc_Async
+	{
+	} // IImportSvc_Async
+	#endregion Schema entity Service declaration
+
+	#region Schema entity Service declaration
 	/// <summary>
 	/// Item lookups are scoped by user and item view.
 	/// </summary>
@@ -397,6 +423,19 @@ namespace CRMIntf
 		/// </summary>
 		TOSASItemStatus[] EndGetItemStatusesByItemID( System.IAsyncResult __AsyncResult);
 	} // IOSASItemSvc_Async
+	#endregion Schema entity Service declaration
+
+	#region Schema entity Service declaration
+	/// <summary>
+	/// Not CRMIntf.IItemSvc, which is the Data Abstract item service.
+	/// </summary>
+	public interface IItemExSvc : IOSASItemSvc
+	{
+	} // IItemExSvc
+
+	public interface IItemExSvc_Async : IOSASItemSvc_Async
+	{
+	} // IItemExSvc_Async
 	#endregion Schema entity Service declaration
 
 	#region Schema entity Service declaration
@@ -532,6 +571,16 @@ namespace CRMIntf
 	} // IOSASLongProcessQueueSvc_Async
 	#endregion Schema entity Service declaration
 
+	#region Schema entity Service declaration
+	public interface ILongProcessQueueSvc : IOSASLongProcessQueueSvc
+	{
+	} // ILongProcessQueueSvc
+
+	public interface ILongProcessQueueSvc_Async : IOSASLongProcessQueueSvc_Async
+	{
+	} // ILongProcessQueueSvc_Async
+	#endregion Schema entity Service declaration
+
 	#region IOSASLongProcessStatusAllEvt Event Sink declaration
 	/// <summary>
 	/// Sink for the all-processes subscription; its Name must match the server's event name.
@@ -549,7 +598,7 @@ namespace CRMIntf
 	/// <summary>
 	/// Dispatcher for the all-processes status event.
 	/// </summary>
-	public class DORVAVIALongProcessStatusAllEvt_EventSinkInvoker : RemObjects.SDK.EventSinkInvoker {
+	public partial class DORVAVIALongProcessStatusAllEvt_EventSinkInvoker : RemObjects.SDK.EventSinkInvoker {
 
 		
 
@@ -599,7 +648,7 @@ namespace CRMIntf
 	/// <summary>
 	/// Dispatcher for the per-process status event.
 	/// </summary>
-	public class DORVAVIALongProcessStatusSpecificEvt_EventSinkInvoker : RemObjects.SDK.EventSinkInvoker {
+	public partial class DORVAVIALongProcessStatusSpecificEvt_EventSinkInvoker : RemObjects.SDK.EventSinkInvoker {
 
 		
 
@@ -652,7 +701,7 @@ namespace CRMIntf
 	/// <summary>
 	/// Dispatcher for notification events.
 	/// </summary>
-	public class DORVAVIANotificationsEvt_EventSinkInvoker : RemObjects.SDK.EventSinkInvoker {
+	public partial class DORVAVIANotificationsEvt_EventSinkInvoker : RemObjects.SDK.EventSinkInvoker {
 
 		
 
@@ -806,6 +855,12 @@ namespace CRMIntf
 	#endregion Schema entity Service declaration
 
 	#region Schema entity Service declaration
+	public interface IObjManSvc_Async : IOSASObjManSvc_Async
+	{
+	} // IObjManSvc_Async
+	#endregion Schema entity Service declaration
+
+	#region Schema entity Service declaration
 	/// <summary>
 	/// Listing and rebuilding search indexes.
 	/// </summary>
@@ -875,6 +930,16 @@ namespace CRMIntf
 		/// </summary>
 		TOSASSelectDataResult[] EndGetData( System.IAsyncResult __AsyncResult);
 	} // IOSASSelectDataSvc_Async
+	#endregion Schema entity Service declaration
+
+	#region Schema entity Service declaration
+	public interface ISelectDataSvc : IOSASSelectDataSvc
+	{
+	} // ISelectDataSvc
+
+	public interface ISelectDataSvc_Async : IOSASSelectDataSvc_Async
+	{
+	} // ISelectDataSvc_Async
 	#endregion Schema entity Service declaration
 
 	#region Schema entity Service declaration
@@ -1116,6 +1181,31 @@ namespace CRMIntf
 	#endregion Schema entity Service declaration
 
 	#region Schema entity Service declaration
+	public interface IServerToClientFileTransferQueueSvc_Async : IOSASServerToClientFileTransferQueueSvc_Async
+	{
+	} // IServerToClientFileTransferQueueSvc_Async
+
+	/// <summary>
+	/// The update server's file transfer queue; the same calls as the server-to-client queue.
+	/// </summary>
+	public interface IOSASUpdServerToClientFileTransferQueueSvc : IOSASServerToClientFileTransferQueueSvc
+	{
+	} // IOSASUpdServerToClientFileTransferQueueSvc
+
+	public interface IOSASUpdServerToClientFileTransferQueueSvc_Async : IOSASServerToClientFileTransferQueueSvc_Async
+	{
+	} // IOSASUpdServerToClientFileTransferQueueSvc_Async
+
+	public interface IUpdServerToClientFileTransferQueueSvc : IOSASUpdServerToClientFileTransferQueueSvc
+	{
+	} // IUpdServerToClientFileTransferQueueSvc
+
+	public interface IUpdServerToClientFileTransferQueueSvc_Async : IOSASUpdServerToClientFileTransferQueueSvc_Async
+	{
+	} // IUpdServerToClientFileTransferQueueSvc_Async
+	#endregion Schema entity Service declaration
+
+	#region Schema entity Service declaration
 	/// <summary>
 	/// Admin view and control of active server sessions.
 	/// </summary>
@@ -1156,6 +1246,16 @@ namespace CRMIntf
 		/// </summary>
 		void EndKillSession( System.IAsyncResult __AsyncResult);
 	} // IOSASSessionAdminSvc_Async
+	#endregion Schema entity Service declaration
+
+	#region Schema entity Service declaration
+	public interface ISessionAdminSvc : IOSASSessionAdminSvc
+	{
+	} // ISessionAdminSvc
+
+	public interface ISessionAdminSvc_Async : IOSASSessionAdminSvc_Async
+	{
+	} // ISessionAdminSvc_Async
 	#endregion Schema entity Service declaration
 
 	#region Schema entity Service declaration
@@ -1256,6 +1356,16 @@ namespace CRMIntf
 	#endregion Schema entity Service declaration
 
 	#region Schema entity Service declaration
+	public interface ITmpFileStorageSvc : IOSASTmpFileStorageSvc
+	{
+	} // ITmpFileStorageSvc
+
+	public interface ITmpFileStorageSvc_Async : IOSASTmpFileStorageSvc_Async
+	{
+	} // ITmpFileStorageSvc_Async
+	#endregion Schema entity Service declaration
+
+	#region Schema entity Service declaration
 	/// <summary>
 	/// Login settings and a reachability check for a directory server.
 	/// </summary>
@@ -1308,6 +1418,16 @@ namespace CRMIntf
 		/// </summary>
 		Boolean EndIsDirectoryServerAvailable( System.IAsyncResult __AsyncResult);
 	} // IOSASUserAuthenticationAdminSvc_Async
+	#endregion Schema entity Service declaration
+
+	#region Schema entity Service declaration
+	public interface IUserAuthenticationAdminSvc : IOSASUserAuthenticationAdminSvc
+	{
+	} // IUserAuthenticationAdminSvc
+
+	public interface IUserAuthenticationAdminSvc_Async : IOSASUserAuthenticationAdminSvc_Async
+	{
+	} // IUserAuthenticationAdminSvc_Async
 	#endregion Schema entity Service declaration
 
 	#region Schema entity Service declaration

@@ -87,4 +87,14 @@ namespace CRMIntf
 		RemObjects.SDK.Types.Binary EndValidateDefinition( System.IAsyncResult __AsyncResult);
 	} // IOSASWorkflowSvc_Async
 	#endregion Schema entity Service declaration
+
+	#region Schema entity Service declaration
+	public interface IWorkflowSvc : IOSASWorkflowSvc
+	{
+	} // IWorkflowSvc
+
+	public interface IWorkflowSvc_Async : IOSASWorkflowSvc_Async
+	{
+	} // IWorkflowSvc_Async
+	#endregion Schema entity Service declaration
 }

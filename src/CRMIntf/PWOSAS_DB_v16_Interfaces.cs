@@ -8,6 +8,140 @@ namespace CRMIntf
     
     
     /// <summary>
+    /// Aerial monitor administration; adds nothing to the OAOP admin service.
+    /// </summary>
+    public interface IAerialMonitorsAdmin : IOAOPAerialMonitorsAdmin
+    {
+    }
+    
+    /// <summary>
+    /// Async twin of IAerialMonitorsAdmin.
+    /// </summary>
+    public interface IAerialMonitorsAdmin_Async : IOAOPAerialMonitorsAdmin_Async
+    {
+    }
+    
+    /// <summary>
+    /// Monitor registration; the same call as IOAOPAerialMonitorRegisterSvc.
+    /// </summary>
+    public interface IAerialMonitorRegisterSvc : IOAOPAerialMonitorRegisterSvc
+    {
+    }
+    
+    /// <summary>
+    /// Async twin of IAerialMonitorRegisterSvc.
+    /// </summary>
+    public interface IAerialMonitorRegisterSvc_Async : IOAOPAerialMonitorRegisterSvc_Async
+    {
+    }
+    
+    /// <summary>
+    /// Monitor calls; the same calls as IOAOPAerialMonitorSvc.
+    /// </summary>
+    public interface IAerialMonitorSvc : IOAOPAerialMonitorSvc
+    {
+    }
+    
+    /// <summary>
+    /// Async twin of IAerialMonitorSvc.
+    /// </summary>
+    public interface IAerialMonitorSvc_Async : IOAOPAerialMonitorSvc_Async
+    {
+    }
+    
+    /// <summary>
+    /// The OAOP status calls plus a status lookup by customer.
+    /// </summary>
+    public interface IAerialStatusSvc : IOAOPAerialStatusSvc
+    {
+        TOAOPAerialStatus GetCustomerStatus(string CustomerID);
+    }
+    
+    /// <summary>
+    /// Async twin of IAerialStatusSvc.
+    /// </summary>
+    public interface IAerialStatusSvc_Async : IOAOPAerialStatusSvc_Async
+    {
+        System.IAsyncResult BeginGetCustomerStatus(string CustomerID, System.AsyncCallback __Callback, object __UserData);
+        TOAOPAerialStatus EndGetCustomerStatus(System.IAsyncResult __AsyncResult);
+    }
+    
+    /// <summary>
+    /// Monitored clients are edited through the Data Abstract calls; only deletion has its own call.
+    /// </summary>
+    public interface IAerialMonitoredClientSvc : RemObjects.DataAbstract.Server.IDataAbstractService
+    {
+        void DeleteMonitoredClient(string MonitoredClientID);
+    }
+    
+    /// <summary>
+    /// Async twin of IAerialMonitoredClientSvc.
+    /// </summary>
+    public interface IAerialMonitoredClientSvc_Async : RemObjects.DataAbstract.Server.IDataAbstractService_Async, RemObjects.SDK.IROService_Async, RemObjects.SDK.IROService
+    {
+        System.IAsyncResult BeginDeleteMonitoredClient(string MonitoredClientID, System.AsyncCallback __Callback, object __UserData);
+        void EndDeleteMonitoredClient(System.IAsyncResult __AsyncResult);
+    }
+    
+    /// <summary>
+    /// Hands out the next number for a field of a table.
+    /// </summary>
+    public interface IAutonumberSvc : RemObjects.SDK.IROService
+    {
+        int NextAutonumberID(string FieldName, string TableName);
+    }
+    
+    /// <summary>
+    /// Async twin of IAutonumberSvc.
+    /// </summary>
+    public interface IAutonumberSvc_Async : RemObjects.SDK.IROService_Async, RemObjects.SDK.IROService
+    {
+        System.IAsyncResult BeginNextAutonumberID(string FieldName, string TableName, System.AsyncCallback __Callback, object __UserData);
+        int EndNextAutonumberID(System.IAsyncResult __AsyncResult);
+    }
+    
+    /// <summary>
+    /// Campaigns and their items; items are grabbed, released and completed per user.
+    /// </summary>
+    public interface ICampaignSvc : RemObjects.DataAbstract.Server.IDataAbstractService
+    {
+        RemObjects.SDK.Types.Binary CampaignManager(TCampaignManagerSearch Search);
+        void DeleteCampaign(string CampaignID);
+        void GrabItems(string CampaignItemID, int UserID, int NumberToGrab);
+        void ReleaseItems(string CampaignItemID, int UserID);
+        void CompleteItems(string CampaignItemID, int UserID);
+        int GetAvailableItemsCount(string CampaignItemID);
+        string BulkEmailExecute(string CampaignItemID, int GrabbedByUserID);
+        void CampaignItemProgress(string CampaignItemID, out int Open, out int Closed);
+        void DeleteCampaignItem(string CampaignItemID);
+    }
+    
+    /// <summary>
+    /// Async twin of ICampaignSvc.
+    /// </summary>
+    public interface ICampaignSvc_Async : RemObjects.DataAbstract.Server.IDataAbstractService_Async, RemObjects.SDK.IROService_Async, RemObjects.SDK.IROService
+    {
+        System.IAsyncResult BeginCampaignManager(TCampaignManagerSearch Search, System.AsyncCallback __Callback, object __UserData);
+        RemObjects.SDK.Types.Binary EndCampaignManager(System.IAsyncResult __AsyncResult);
+        System.IAsyncResult BeginDeleteCampaign(string CampaignID, System.AsyncCallback __Callback, object __UserData);
+        void EndDeleteCampaign(System.IAsyncResult __AsyncResult);
+        System.IAsyncResult BeginGrabItems(string CampaignItemID, int UserID, int NumberToGrab, System.AsyncCallback __Callback, object __UserData);
+        void EndGrabItems(System.IAsyncResult __AsyncResult);
+        System.IAsyncResult BeginReleaseItems(string CampaignItemID, int UserID, System.AsyncCallback __Callback, object __UserData);
+        void EndReleaseItems(System.IAsyncResult __AsyncResult);
+        System.IAsyncResult BeginCompleteItems(string CampaignItemID, int UserID, System.AsyncCallback __Callback, object __UserData);
+        void EndCompleteItems(System.IAsyncResult __AsyncResult);
+        System.IAsyncResult BeginGetAvailableItemsCount(string CampaignItemID, System.AsyncCallback __Callback, object __UserData);
+        int EndGetAvailableItemsCount(System.IAsyncResult __AsyncResult);
+        System.IAsyncResult BeginBulkEmailExecute(string CampaignItemID, int GrabbedByUserID, System.AsyncCallback __Callback, object __UserData);
+        string EndBulkEmailExecute(System.IAsyncResult __AsyncResult);
+        System.IAsyncResult BeginCampaignItemProgress(string CampaignItemID, System.AsyncCallback __Callback, object __UserData);
+        void EndCampaignItemProgress(System.IAsyncResult __AsyncResult, out int Open, out int Closed);
+        System.IAsyncResult BeginDeleteCampaignItem(string CampaignItemID, System.AsyncCallback __Callback, object __UserData);
+        void EndDeleteCampaignItem(System.IAsyncResult __AsyncResult);
+    }
+    
+    /// <summary>
     /// Asynchronous form of the customer data aggregator service. Each Begin call takes a callback
     /// and a user state object and returns an IAsyncResult; that same IAsyncResult must be passed
     /// to the matching End call, which gives the result or rethrows any failure of the call.
@@ -345,19 +479,6 @@ namespace CRMIntf
     }
     
     /// <summary>
-    /// Calls made after login; none of them takes a user ID, so they act on the caller's own
-    /// session.
-    /// </summary>
-    public interface ILoginPostSvc : RemObjects.SDK.IROService
-    {
-        bool VerifyPassword(TOSASLoginRequest LoginRequest);
-        void Logout();
-        void ChangePassword(string NewPassword);
-        TLoginResult GetUserInfo();
-        void KeepAlive();
-    }
-    
-    /// <summary>
     /// Async twin of ILoginPostSvc.
     /// </summary>
     public interface ILoginPostSvc_Async : RemObjects.SDK.IROService_Async, RemObjects.SDK.IROService
@@ -372,21 +493,6 @@ namespace CRMIntf
         TLoginResult EndGetUserInfo(System.IAsyncResult __AsyncResult);
         System.IAsyncResult BeginKeepAlive(System.AsyncCallback __Callback, object __UserData);
         void EndKeepAlive(System.IAsyncResult __AsyncResult);
-    }
-    
-    /// <summary>
-    /// Login entry points. LoginSimple takes the same kind of data as a TOSASLoginRequest, but as
-    /// separate strings.
-    /// </summary>
-    public interface ILoginSvc : RemObjects.SDK.IROService
-    {
-        bool Login(TOSASLoginRequest LoginRequest);
-        bool LoginSimple(string UserName, string Password, string DatabaseName, string Version, string AppID);
-        TLoginDatabase[] AvailableDatabases();
-        TLoginLocation[] AvailableLocations(string DatabaseName);
-        void PlugInCheck(TLoginPlugIn[] PlugIns, out bool Success, out string FailedMessage);
-        TLoginServerStatus ServerStatus();
-        bool VersionCheck(string Version);
     }
     
     /// <summary>
@@ -512,6 +618,20 @@ namespace CRMIntf
     }
     
     /// <summary>
+    /// Monitor administration goes entirely through the Data Abstract calls.
+    /// </summary>
+    public interface IOAOPAerialMonitorsAdmin : RemObjects.DataAbstract.Server.IDataAbstractService
+    {
+    }
+    
+    /// <summary>
+    /// Async twin of IOAOPAerialMonitorsAdmin.
+    /// </summary>
+    public interface IOAOPAerialMonitorsAdmin_Async : RemObjects.DataAbstract.Server.IDataAbstractService_Async, RemObjects.SDK.IROService_Async, RemObjects.SDK.IROService
+    {
+    }
+    
+    /// <summary>
     /// Every call is keyed by MonitoredClientID. SyncActions sends an action array and receives one
     /// back.
     /// </summary>
@@ -619,6 +739,10 @@ namespace CRMIntf
         void EndChangeAction(System.IAsyncResult __AsyncResult);
     }
     
+    public interface IChatSvc_Async : IOSASChatSvc_Async
+    {
+    }
+    
     /// <summary>
     /// Both update calls return a bool and give back a FileID through an out parameter.
     /// </summary>
@@ -644,6 +768,14 @@ namespace CRMIntf
         /// As with UpdateToProduct, FileID comes back from End together with the bool.
         /// </summary>
         bool EndUpdateToServiceUpdater(System.IAsyncResult __AsyncResult, out string FileID);
+    }
+    
+    public interface IClientUpdateSvc : IOSASClientUpdateSvc
+    {
+    }
+    
+    public interface IClientUpdateSvc_Async : IOSASClientUpdateSvc_Async
+    {
     }
     
     /// <summary>

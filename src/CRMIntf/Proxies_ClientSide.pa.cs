@@ -1,7 +1,6 @@
 using System;
 using RemObjects.DataAbstract.Server;
 using RemObjects.SDK.Types;
-using RemObjects.SDK.Server;
 using RemObjects.SDK;
 namespace CRMIntf {
 	/// <summary>

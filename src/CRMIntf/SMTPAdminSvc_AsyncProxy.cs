@@ -1,7 +1,6 @@
 using System;
 using RemObjects.SDK;
 using RemObjects.SDK.Types;
-using RemObjects.SDK.Server;
 namespace CRMIntf
 {
   /// <summary>

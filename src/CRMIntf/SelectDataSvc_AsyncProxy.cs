@@ -1,14 +1,7 @@
 using System;
 using RemObjects.SDK;
 using RemObjects.SDK.Types;
-using RemObjects.SDK.Server;
 using RemObjects.DataAbstract;
-using RemObjects.DataAbstract.Schema;
-using RemObjects.DataAbstract.Linq;
-using RemObjects.DataAbstract.DataProviders;
-using RemObjects.DataAbstract.Data;
-using RemObjects.DataAbstract.Store;
-using RemObjects.DataAbstract.Linq.Remote;
 using RemObjects.DataAbstract.Server;
 namespace CRMIntf
 {

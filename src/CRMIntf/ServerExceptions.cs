@@ -1,7 +1,6 @@
 using System.Reflection;
 using RemObjects.SDK.Types;
 using RemObjects.SDK;
-using RemObjects.SDK.Server;
 using System.Xml.Serialization;
 using System.Reflection.Emit;
 using System.Security.Cryptography;

@@ -684,7 +684,7 @@ namespace CRMIntf
 	#endregion
 	#region Invokers (1)
 	[Obfuscation( Exclude = true )]
-	public class DORVAVIANotificationsEvt_EventSinkInvoker: EventSinkInvoker
+	public partial class DORVAVIANotificationsEvt_EventSinkInvoker: EventSinkInvoker
 	{
 		#region Methods (2)
 
@@ -735,7 +735,7 @@ namespace CRMIntf
 {
 	#region Invokers (1)
 	[Obfuscation( Exclude = true )]
-	public class DORVAVIAGeneralServerEvt_EventSinkInvoker: EventSinkInvoker
+	public partial class DORVAVIAGeneralServerEvt_EventSinkInvoker: EventSinkInvoker
 	{
 		#region Methods (4)
 		// Public Methods (4) 
@@ -784,7 +784,7 @@ namespace CRMIntf
 {
 	#region Invokers (1)
 	[Obfuscation( Exclude = true )]
-	public class DORVAVIAGeneralUserEvt_EventSinkInvoker: EventSinkInvoker
+	public partial class DORVAVIAGeneralUserEvt_EventSinkInvoker: EventSinkInvoker
 	{
 		#region Methods (2)
 
@@ -817,7 +817,7 @@ namespace CRMIntf
 {
 	#region Invokers (1)
 	[Obfuscation( Exclude = true )]
-	public class DORVAVIAGeneralDataEvt_EventSinkInvoker: EventSinkInvoker
+	public partial class DORVAVIAGeneralDataEvt_EventSinkInvoker: EventSinkInvoker
 	{
 		#region Methods (1)
 

@@ -3,7 +3,6 @@ using System.Reflection;
 
 using RemObjects.SDK.Types;
 using RemObjects.SDK;
-using RemObjects.SDK.Security;
 
 namespace RemObjects.DataAbstract.Server
 {

@@ -1,10 +1,6 @@
 using System;
 using RemObjects.DataAbstract;
 using RemObjects.DataAbstract.Server;
-using RemObjects.DataAbstract.Data;
-using RemObjects.DataAbstract.Server.Authentication;
-using RemObjects.DataAbstract.Utils;
-using RemObjects.DataAbstract.Schema;
 
 namespace RemObjects.DataAbstract.Server {
   /// <summary>
