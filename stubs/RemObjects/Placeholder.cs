@@ -1,1 +1,0 @@
-namespace RemObjects.SDK { public class Placeholder {} }
