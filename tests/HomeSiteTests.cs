@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Net;
 using Xunit;
 
@@ -53,6 +54,24 @@ namespace Tests
             {
                 File.WriteAllText(Site.CrmDataFile, SiteFixture.CrmData);
                 SiteFixture.WaitFor(() => !Site.Get("/").Contains("Press release 6"), 60);
+            }
+        }
+
+        [Fact]
+        public void AfterCrmRestartTheNextCallLogsInAgain()
+        {
+            int logins = Site.CrmOutput().Split('\n').Count(l => l.Contains("Login website@CYVITIA"));
+            Site.RestartCrm();
+            try
+            {
+                Assert.Contains("http://www.company.example/offer", Site.Get("/banner.aspx?l=L-1&s=restart"));
+                Assert.True(Site.CrmOutput().Split('\n').Count(l => l.Contains("Login website@CYVITIA")) > logins);
+            }
+            finally
+            {
+                // The new CRM session has no event registrations: restart the site so that it registers again.
+                File.SetLastWriteTimeUtc(Path.Combine(Site.SiteRoot, "Web.config"), System.DateTime.UtcNow);
+                SiteFixture.WaitFor(() => Site.CrmOutput().Split('\n').Last(l => l.Contains(" from ")).Contains("RegisterGeneralDataIDs"), 120);
             }
         }
     }

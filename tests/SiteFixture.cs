@@ -48,6 +48,7 @@ namespace Tests
         public readonly string CrmDataFile;
         public readonly HttpClient Client;
         private readonly Process StartProcess;
+        private Process RestartedCrm;
 
         public SiteFixture()
         {
@@ -144,6 +145,21 @@ namespace Tests
             return condition();
         }
 
+        /// <summary>
+        /// Stops the CRM stand-in that ./start started and starts a new one with the same data file.
+        /// </summary>
+        public void RestartCrm()
+        {
+            Process.Start("pkill", "-f \"CRMServer.exe 8095\"").WaitForExit();
+            int started = CrmOutput().Split('\n').Count(l => l.Contains("CRM stand-in listening"));
+            ProcessStartInfo psi = new ProcessStartInfo("bash", "-c \"exec mono stubs/CRMServer/bin/CRMServer.exe 8095 LocalEnvelopePassword '"
+                + CrmDataFile + "' >> run/crm.log 2>&1\"");
+            psi.WorkingDirectory = Root;
+            psi.UseShellExecute = false;
+            RestartedCrm = Process.Start(psi);
+            WaitFor(() => CrmOutput().Split('\n').Count(l => l.Contains("CRM stand-in listening")) > started, 30);
+        }
+
         private static void Signal(string pid)
         {
             Process.Start("kill", "-TERM " + pid).WaitForExit();
@@ -153,6 +169,10 @@ namespace Tests
         {
             Signal(StartProcess.Id.ToString());
             StartProcess.WaitForExit(60000);
+            if (RestartedCrm != null && !RestartedCrm.HasExited)
+            {
+                RestartedCrm.Kill();
+            }
             File.Delete(CrmDataFile);
         }
     }

@@ -46,6 +46,7 @@ namespace GalnoVio
             news.NewsData.Instance.Reload();
             careers.CareerData.Instance.Reload();
             events.EventData.Instance.Reload();
+            TwitterData.Instance.Reload();
 
             AppGlobals.Sitemap.GenerateSitemap();
         }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using RemObjects.SDK.Types;
+using CRMIntf;
 
 namespace GalnoVio.careers
 {
