@@ -37,6 +37,15 @@ namespace GalnoVio.review
                     // Grab page name and url
                     UserName = RevData.UserName(UserID);
                     OleDbDataReader Result;
+                    
+                    // Add "Not Closed" entry first
+                    cbxClosedByUserID.Items.Add(new ListItem("Not Closed", "-1"));
+                   
+                    // Populate Closed By user dropdown with item -1 as "NotClosed"
+                    Result = RevData.Users();
+                    while (Result.Read()) 
+                        cbxClosedByUserID.Items.Add(new ListItem(Result["LastName"].ToString() + ", " + Result["FirstName"].ToString(), Result["UserID"].ToString()));
+                
                     Result = RevData.PageReview(UserID, PageID);
                     
                     
@@ -53,15 +62,6 @@ namespace GalnoVio.review
                         cbxReviewStatus.SelectedValue = Result["ReviewStatus"].ToString();
                         cbxClosedByUserID.SelectedValue = Result["ClosedByUserID"].ToString();
                     }
-                    
-                    // Add "Not Closed" entry first
-                    cbxClosedByUserID.Items.Add(new ListItem("Not Closed", "-1"));
-                   
-                    // Populate Closed By user dropdown with item -1 as "NotClosed"
-                    Result = RevData.Users();
-                    while (Result.Read()) 
-                        cbxClosedByUserID.Items.Add(new ListItem(Result["LastName"].ToString() + ", " + Result["FirstName"].ToString(), Result["UserID"].ToString()));
-                
                 }
                 finally {
                     RevData.Done();
