@@ -11,7 +11,7 @@ namespace GalnoVio.education.mu
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-            Response.Redirect("costs-and-limitations.aspx");
+            Response.Redirect("costsandlimitations.aspx");
         }
     }
 }
