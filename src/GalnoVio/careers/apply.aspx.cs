@@ -117,10 +117,6 @@ namespace GalnoVio.careers
                     FormLogging.dumpToFile("Position Applied for success\r\n"
                         + "CareerID: " + jdata.JobOpeningID
                         + " Email:" + jdata.EmailAddress);
-
-                    Response.Clear();
-                    Response.Redirect("apply_success.aspx");
-                    Response.End();
                 }
                 catch(Exception ex)
                 {
@@ -131,7 +127,13 @@ namespace GalnoVio.careers
                     // Failing this validator re-renders the form with its error message instead of
                     // redirecting.
                     CommsValidator.IsValid = false;
+                    return;
                 }
+
+                // Outside the try, so the redirect's ThreadAbortException is not logged as a failure.
+                Response.Clear();
+                Response.Redirect("apply_success.aspx");
+                Response.End();
             }
         }
 

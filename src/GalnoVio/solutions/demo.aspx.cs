@@ -114,12 +114,6 @@ namespace GalnoVio.solutions
 				try
 				{
 					client.Send(msg);
-
-					Response.Clear();
-					// Redirect is inside the try, so its ThreadAbortException is caught; the catch
-					// then marks CommsValidator invalid after a successful send.
-					Response.Redirect("demo_success.aspx");
-					Response.End();
 				}
 				catch (Exception ex)
 				{
@@ -127,7 +121,13 @@ namespace GalnoVio.solutions
 					// Marking CommsValidator invalid makes the validation summary show a delivery
 					// failure on the re-rendered form.
 					CommsValidator.IsValid = false;
+					return;
 				}
+
+				Response.Clear();
+				// Redirect is outside the try, so its ThreadAbortException is not caught as a failure.
+				Response.Redirect("demo_success.aspx");
+				Response.End();
 			}
 		}
 	}

@@ -14,7 +14,7 @@ namespace GalnoVio.solutions.casestudies
             ID = ClassID;
             Title = "Galvivik Pelralio, MD";
             Summary = "\"Using CyviTia allows me to show documentation that can be used for new Pay-For-Performance bonuses...\"";
-            Page = "pelralio_galvivik.aspx";
+            Page = "pelralio_dorvelin.aspx";
             Specialty = CaseStudySpecialty.InternalMedicine;
             Location = "Huntsville, AL";
             CustomerSince = 2004;

@@ -32,6 +32,9 @@ namespace GalnoVio.solutions.casestudies
             AddToDict(new LansarenPlusCaseStudy());
             AddToDict(new PrimaryMedicalCareCaseStudy());
             AddToDict(new AllalorRaltatiaCaseStudy());
+            AddToDict(new DranotraMiverioCaseStudy());
+            AddToDict(new ObriNiaCaseStudy());
+            AddToDict(new ShoalsFootCenterCaseStudy());
         }
     }
 }

@@ -1,0 +1,1 @@
+<%@ WebHandler Language="C#" CodeBehind="dl.ashx.cs" Class="GalnoVio.dl" %>
