@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Net.Http;
@@ -23,9 +24,9 @@ namespace Tests
         // A WebForms postback: the page's hidden fields, the link button's UniqueID as event target, and the given form.
         HttpResponseMessage PostBack(string url, string html, string linkID, MultipartFormDataContent form)
         {
-            foreach (string field in new[] { "__VIEWSTATE", "__EVENTVALIDATION" })
+            foreach (KeyValuePair<string, string> field in SiteFixture.StateFields(html))
             {
-                form.Add(new StringContent(WebUtility.HtmlDecode(Regex.Match(html, "id=\"" + field + "\" value=\"([^\"]*)\"").Groups[1].Value)), field);
+                form.Add(new StringContent(field.Value), field.Key);
             }
             form.Add(new StringContent(Regex.Match(html, "id=\"" + linkID + "\" href=\"javascript:__doPostBack\\(&#39;([^&]*)&#39;").Groups[1].Value), "__EVENTTARGET");
             return Site.Send(new HttpRequestMessage(HttpMethod.Post, url) { Content = form });

@@ -55,16 +55,11 @@ namespace Tests
         {
             string html = Site.Get(url);
             Dictionary<string, string> form = new Dictionary<string, string>();
-            foreach (string field in new[] { "__VIEWSTATE", "__EVENTVALIDATION" })
-            {
-                form[field] = WebUtility.HtmlDecode(Regex.Match(html, "id=\"" + field + "\" value=\"([^\"]*)\"").Groups[1].Value);
-            }
-            form["__EVENTTARGET"] = "bbnSubmitLink";
             form["cbxReviewStatus"] = status;
             form["edtComments"] = comments;
             Match closedBy = Regex.Match(html, "id=\"cbxClosedByUserID\">\\s*(?:<option value=[^>]*>[^<]*</option>\\s*)*<option selected=\"selected\" value=\"([^\"]*)\"");
             form["cbxClosedByUserID"] = closedBy.Success ? closedBy.Groups[1].Value : "-1";
-            return Site.Send(new HttpRequestMessage(HttpMethod.Post, url) { Content = new FormUrlEncodedContent(form) });
+            return Site.PostBack(url, html, "bbnSubmitLink", form);
         }
 
         [Fact]

@@ -1,9 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
+using System.Text.RegularExpressions;
 using System.Threading;
 using Xunit;
 
@@ -109,6 +111,32 @@ namespace Tests
         public HttpResponseMessage Send(HttpRequestMessage request)
         {
             return Client.SendAsync(request).Result;
+        }
+
+        /// <summary>
+        /// The page's hidden state fields, which a WebForms postback sends back.
+        /// </summary>
+        public static Dictionary<string, string> StateFields(string html)
+        {
+            Dictionary<string, string> fields = new Dictionary<string, string>();
+            foreach (string field in new[] { "__VIEWSTATE", "__EVENTVALIDATION" })
+            {
+                fields[field] = WebUtility.HtmlDecode(Regex.Match(html, "id=\"" + field + "\" value=\"([^\"]*)\"").Groups[1].Value);
+            }
+            return fields;
+        }
+
+        /// <summary>
+        /// A WebForms postback: the page's state fields, the event target and the given form fields.
+        /// </summary>
+        public HttpResponseMessage PostBack(string url, string html, string target, Dictionary<string, string> fields)
+        {
+            foreach (KeyValuePair<string, string> field in StateFields(html))
+            {
+                fields[field.Key] = field.Value;
+            }
+            fields["__EVENTTARGET"] = target;
+            return Send(new HttpRequestMessage(HttpMethod.Post, url) { Content = new FormUrlEncodedContent(fields) });
         }
 
         public string CrmOutput()

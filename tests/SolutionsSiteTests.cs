@@ -25,17 +25,6 @@ namespace Tests
             Site = site;
         }
 
-        // A WebForms postback: the page's hidden fields, the event target and the given form fields.
-        HttpResponseMessage PostBack(string url, string html, string target, Dictionary<string, string> fields)
-        {
-            foreach (string field in new[] { "__VIEWSTATE", "__EVENTVALIDATION" })
-            {
-                fields[field] = WebUtility.HtmlDecode(Regex.Match(html, "id=\"" + field + "\" value=\"([^\"]*)\"").Groups[1].Value);
-            }
-            fields["__EVENTTARGET"] = target;
-            return Site.Send(new HttpRequestMessage(HttpMethod.Post, url) { Content = new FormUrlEncodedContent(fields) });
-        }
-
         static Dictionary<string, string> CalcForm(string model)
         {
             return new Dictionary<string, string> { { P + "PricingModel", model }, { P + "NumberOfProviders", "4" },
@@ -55,7 +44,7 @@ namespace Tests
         [Fact]
         public void CalculatorOwnershipFourProvidersHostedOnsiteTraining()
         {
-            string html = Body(PostBack(Calc, Site.Get(Calc), P + "UpdateCalc", CalcForm("Ownership")));
+            string html = Body(Site.PostBack(Calc, Site.Get(Calc), P + "UpdateCalc", CalcForm("Ownership")));
             // Licenses 10000 + 3 x 5000; EHR 4 + (4 - 2) = 6 days, PM 3 + 1 = 4 days, at 1000 onsite.
             Assert.Contains(Row("Provider License: First", 1, "10,000.00", "10,000.00"), html);
             Assert.Contains(Row("Provider License: Additional", 3, "5,000.00", "15,000.00"), html);
@@ -70,8 +59,8 @@ namespace Tests
         [Fact]
         public void CalculatorSwitchToSubscriptionHidesHostingWithoutDoubling()
         {
-            string owned = Body(PostBack(Calc, Site.Get(Calc), P + "UpdateCalc", CalcForm("Ownership")));
-            string html = Body(PostBack(Calc, owned, P + "PricingModel$1", CalcForm("Subscription")));
+            string owned = Body(Site.PostBack(Calc, Site.Get(Calc), P + "UpdateCalc", CalcForm("Ownership")));
+            string html = Body(Site.PostBack(Calc, owned, P + "PricingModel$1", CalcForm("Subscription")));
             Assert.DoesNotContain(P + "Hosting", html);
             Assert.DoesNotContain("License", html);
             Assert.Contains(Row("Subscription (per provider)", 4, "750.00", "3,000.00"), html);
@@ -112,7 +101,7 @@ namespace Tests
         public void CompleteDemoRequestMailsSalesAndEndsOnSuccess()
         {
             string name = Guid.NewGuid().ToString("N");
-            HttpResponseMessage response = PostBack("/solutions/demo.aspx", Site.Get("/solutions/demo.aspx"), "SubmitFormLink", DemoForm(name, "Lee"));
+            HttpResponseMessage response = Site.PostBack("/solutions/demo.aspx", Site.Get("/solutions/demo.aspx"), "SubmitFormLink", DemoForm(name, "Lee"));
             Assert.Equal(HttpStatusCode.Found, response.StatusCode);
             Assert.EndsWith("/solutions/demo_success.aspx", response.Headers.Location.OriginalString);
             Assert.Contains("Thank you", Site.Get(response.Headers.Location.OriginalString));
@@ -124,7 +113,7 @@ namespace Tests
         public void DemoRequestWithoutLastNameShowsMessageAndSendsNothing()
         {
             string name = Guid.NewGuid().ToString("N");
-            string html = Body(PostBack("/solutions/demo.aspx", Site.Get("/solutions/demo.aspx"), "SubmitFormLink", DemoForm(name, "")));
+            string html = Body(Site.PostBack("/solutions/demo.aspx", Site.Get("/solutions/demo.aspx"), "SubmitFormLink", DemoForm(name, "")));
             Assert.Contains("<li>Last name is required.</li>", html);
             Assert.False(SiteFixture.WaitFor(() => Site.Mails().Any(m => m.Contains(name)), 2));
         }
