@@ -119,10 +119,8 @@ namespace Tests
         [Fact]
         public void DownloadSendsFileUnderAccountName()
         {
-            string folder = Path.Combine(Site.SiteRoot, "downloads");
-            bool madeFolder = !Directory.Exists(folder);
-            Directory.CreateDirectory(folder);
-            string file = Path.Combine(folder, "OneClickFM.exe");
+            string file = Path.Combine(Site.SiteRoot, "downloads", "OneClickFM.exe");
+            byte[] placeholder = File.ReadAllBytes(file);
             File.WriteAllBytes(file, new byte[] { 77, 90, 1, 2, 3 });
             try
             {
@@ -132,11 +130,7 @@ namespace Tests
             }
             finally
             {
-                File.Delete(file);
-                if (madeFolder)
-                {
-                    Directory.Delete(folder);
-                }
+                File.WriteAllBytes(file, placeholder);
             }
             Assert.Equal("http://www.company.example/dl", Site.Client.GetAsync("/dl.ashx").Result.Headers.Location.OriginalString);
         }
