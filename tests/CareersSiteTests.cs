@@ -39,7 +39,7 @@ namespace Tests
         }
 
         // Chooses J-100 with the Apply link, then posts the application form with a resume.
-        HttpResponseMessage Apply(string firstName, string email, bool ticked)
+        HttpResponseMessage Apply(string firstName, string email, bool ticked, string resumeName = "resume.pdf")
         {
             string url = "/careers/career.aspx?id=J-100";
             HttpResponseMessage chosen = PostBack(url, Site.Get(url), "ApplyForPositionLink", new MultipartFormDataContent());
@@ -55,7 +55,7 @@ namespace Tests
             {
                 form.Add(new StringContent("1"), Name(html, "recaptcha_notrobot"));
             }
-            form.Add(new ByteArrayContent(new byte[1234]), Name(html, "ResumeFileUpload"), "resume.pdf");
+            form.Add(new ByteArrayContent(new byte[1234]), Name(html, "ResumeFileUpload"), resumeName);
             return PostBack("/careers/apply.aspx", html, "SubmitFormLink", form);
         }
 
@@ -85,6 +85,14 @@ namespace Tests
             Assert.Contains("Application for J-100: Ann Tester <" + email + ">, resume rftPDF 1234 bytes", Site.CrmOutput());
             Assert.Contains(Site.Mails(), m => m.Contains("sales@company.example") && m.Contains(email));
             Assert.Contains("Thank you for applying", Site.Get("/careers/apply_success.aspx"));
+        }
+
+        [Fact]
+        public void UpperCaseWordResumeIsFiledAsDocx()
+        {
+            string email = Guid.NewGuid().ToString("N") + "@example.org";
+            Assert.Equal(HttpStatusCode.Found, Apply("Ann", email, true, "cv.DOCX").StatusCode);
+            Assert.Contains("Application for J-100: Ann Tester <" + email + ">, resume rftDOCX 1234 bytes", Site.CrmOutput());
         }
 
         [Theory]

@@ -72,9 +72,9 @@ namespace GalnoVio.careers
 
                 if(ResumeFileUpload.HasFile)
                 {
-                    // The match is case-sensitive, so any extension other than exactly ".doc" or
-                    // ".docx" is filed as PDF. For example, "cv.DOCX" is tagged rftPDF.
-                    string resumeExtension = Path.GetExtension(ResumeFileUpload.FileName);
+                    // The match ignores case, so "cv.DOCX" is tagged rftDOCX. Any extension other
+                    // than ".doc" or ".docx" is filed as PDF.
+                    string resumeExtension = Path.GetExtension(ResumeFileUpload.FileName).ToLowerInvariant();
                     if(resumeExtension == ".doc")
                     {
                         jdata.ResumeFileType = TJobApplicationCriteriaResumeFileType.rftDOC;
