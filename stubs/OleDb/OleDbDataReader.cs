@@ -5,7 +5,7 @@ using Mono.Data.Sqlite;
 
 namespace System.Data.OleDb
 {
-    public class OleDbDataReader : IEnumerable
+    public class OleDbDataReader : IEnumerable, IDisposable
     {
         internal SqliteDataReader Reader;
 
@@ -27,6 +27,16 @@ namespace System.Data.OleDb
         public bool Read()
         {
             return Reader.Read();
+        }
+
+        public void Close()
+        {
+            Reader.Close();
+        }
+
+        public void Dispose()
+        {
+            Close();
         }
 
         public IEnumerator GetEnumerator()

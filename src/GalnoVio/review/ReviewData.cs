@@ -38,12 +38,13 @@ namespace GalnoVio.review
     		OleDbDataReader Result;
     		
     		Cmd = new OleDbCommand("SELECT * FROM Users WHERE UserID = " + UserID.ToString(), Conn);
-    		Result = Cmd.ExecuteReader();
+    		using (Result = Cmd.ExecuteReader()) {
     		if (Result.HasRows) {
                 Result.Read(); 
                 return Result["FirstName"] + " " + Result["LastName"];
             }
             return "";
+            }
     	}
 
         // ---------------------------------------------
@@ -130,6 +131,7 @@ namespace GalnoVio.review
                 if (Str != "") ReviewID = Convert.ToInt32(Str);
                 if (ReviewID != 0) Update = true;
             }
+            Result.Close();
             
             if (Update)
             {
@@ -185,12 +187,13 @@ namespace GalnoVio.review
             OleDbDataReader Result;
 
             Cmd = new OleDbCommand("SELECT * FROM Pages WHERE PageID = " + PageID.ToString(), Conn);
-            Result = Cmd.ExecuteReader();
+            using (Result = Cmd.ExecuteReader()) {
             if (Result.HasRows) {
                 Result.Read(); 
                 return Result["PageName"].ToString();
             }
             return "";
+            }
         }
 
         // ---------------------------------------------
