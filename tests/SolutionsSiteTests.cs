@@ -70,6 +70,17 @@ namespace Tests
         }
 
         [Fact]
+        public void CalculatorWithEmptyProviderCountStillShowsPrices()
+        {
+            Dictionary<string, string> form = CalcForm("Ownership");
+            form[P + "NumberOfProviders"] = "";
+            HttpResponseMessage response = Site.PostBack(Calc, Site.Get(Calc), P + "UpdateCalc", form);
+            Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+            // No providers: the first license, EHR 4 days and PM 3 days at 1000 onsite.
+            Assert.Contains("id=\"UpFrontCostsTotal\">17,000.00<", Body(response));
+        }
+
+        [Fact]
         public void ProductPageShowsTitleAndFamilyPracticeCaseStudies()
         {
             Assert.Contains("<h1>Hardware Requirements</h1>", Site.Get("/solutions/hwreq.aspx"));

@@ -96,9 +96,9 @@ namespace GalnoVio.solutions
 			Upfront.Clear();
 			Monthly.Clear();
 		
-			// Convert.ToInt32 throws FormatException on non-numeric text and OverflowException on
-			// values out of int range; an empty string throws FormatException, null yields 0.
-			int numProviders = Convert.ToInt32(NumberOfProviders.Text);
+			// int.TryParse leaves 0 for non-numeric, empty, null or out-of-range text.
+			int numProviders;
+			int.TryParse(NumberOfProviders.Text, out numProviders);
 			
 			if(PricingModelSelected() == PricingModels.Ownership)
 			{
