@@ -127,7 +127,7 @@ namespace GalnoVio
             if (auth.IsAuthorized)
             {
                 //Retrieves all the tweets
-                var TweetList = from status in (new TwitterContext(auth).Status)
+                var tweetQuery = from status in (new TwitterContext(auth).Status)
                                 where status.Type == StatusType.User &&
                                       status.ScreenName == TwitterScreenName
                                 select new Tweet() { 
@@ -136,11 +136,9 @@ namespace GalnoVio
                                         Text = status.Text,
                                         StatusURL = string.Format("https://www.twitter.com/{0}/status/{1}",TwitterScreenName, status.StatusID)
                                };
-                // Caps the result at ten tweets. The foreach below is what triggers the request.
-                var t = TweetList.Take(10);
-
+                // Caps the result at ten tweets. The foreach is what triggers the request.
                 // Only show top results
-                foreach(Tweet tweet in t)
+                foreach(Tweet tweet in tweetQuery.Take(10))
                 {
                     Tweets.Add(tweet);
                 }   // foreach

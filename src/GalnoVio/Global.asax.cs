@@ -41,12 +41,12 @@ namespace GalnoVio
             System.Configuration.Configuration webConfig = WebConfigurationManager.OpenWebConfiguration("~/web.config");
             // web.config is opened on every error. A missing section gives null, which
             // redirectPageRequired treats as no redirect.
-            CustomErrorsSection errorMode = webConfig.GetSection("system.web/customErrors") as CustomErrorsSection;
+            CustomErrorsSection customErrors = webConfig.GetSection("system.web/customErrors") as CustomErrorsSection;
 
-            if (redirectPageRequired(errorMode) == true)
+            if (redirectPageRequired(customErrors) == true)
             {
                 //Start with the default redirect page.
-                string url = errorMode.DefaultRedirect;
+                string url = customErrors.DefaultRedirect;
                 var exception = Server.GetLastError();
 
                 // Check if the exception is of type HttpException and adjust the StatusCode accordingly.
@@ -59,7 +59,7 @@ namespace GalnoVio
                     Response.StatusCode = statusCode; 
 
                     // Find a custom redirect url based on the status code.
-                    foreach (CustomError entry in errorMode.Errors)
+                    foreach (CustomError entry in customErrors.Errors)
                     {
                         // The loop does not break, so the last matching entry wins.
                         if (entry.StatusCode == statusCode)

@@ -15,26 +15,26 @@ namespace GalnoVio
         {
             // Values are paths relative to downloads/. Keys must stay unique, or Add throws on
             // every request.
-            Dictionary<string, string> d = new Dictionary<string, string>();           
+            Dictionary<string, string> downloads = new Dictionary<string, string>();           
             //spit out our current list of downloads
-            d.Add("1", "FMClientSetupR1.exe");
-            d.Add("2", "FMServerSetupR1.exe"); 
-            d.Add("3", "FMEDISetupR1.exe");
-            d.Add("4", "FMFaxSetupR1.exe"); 
-            d.Add("5", "FMWebConnectorSetupR1.exe");
-            d.Add("6", "ibep_2.5.0.56_full.exe"); 
-            d.Add("7", "OneClickFM.exe"); 
-            d.Add("8", "VNCx64/SingleClickVNCInstaller.exe");
-            d.Add("9", "RemoteClient.exe");
-            d.Add("10", "zebedeeinstaller.exe");
-            d.Add("11", "hoststatus.exe");
-            d.Add("12", "brooktrout.zip");
-            d.Add("13", "SQLManager.zip");
-            d.Add("14", "LocateMe.exe");
+            downloads.Add("1", "FMClientSetupR1.exe");
+            downloads.Add("2", "FMServerSetupR1.exe"); 
+            downloads.Add("3", "FMEDISetupR1.exe");
+            downloads.Add("4", "FMFaxSetupR1.exe"); 
+            downloads.Add("5", "FMWebConnectorSetupR1.exe");
+            downloads.Add("6", "ibep_2.5.0.56_full.exe"); 
+            downloads.Add("7", "OneClickFM.exe"); 
+            downloads.Add("8", "VNCx64/SingleClickVNCInstaller.exe");
+            downloads.Add("9", "RemoteClient.exe");
+            downloads.Add("10", "zebedeeinstaller.exe");
+            downloads.Add("11", "hoststatus.exe");
+            downloads.Add("12", "brooktrout.zip");
+            downloads.Add("13", "SQLManager.zip");
+            downloads.Add("14", "LocateMe.exe");
 
             // cid, when present, only changes the saved file name for id 7.
-            string acctID = context.Request.QueryString["cid"] == null ? null : context.Request.QueryString["cid"];
-            string id = context.Request.QueryString["id"] == null ? null : context.Request.QueryString["id"];
+            string acctID = context.Request.QueryString["cid"];
+            string id = context.Request.QueryString["id"];
             
             //just double make sure we don't have a stray "/" at the end of the link
             if (id != null && id.EndsWith("/"))
@@ -50,7 +50,7 @@ namespace GalnoVio
             if (id != null && id != "")
             {
                 // Keys are unique, so at most one pair matches.
-                foreach (KeyValuePair<string, string> pair in d)
+                foreach (KeyValuePair<string, string> pair in downloads)
                 {
                     FMDebug.writeToLogText(pair.Key + "=" + id);
                     //if the given ID is found in our dictionary...
@@ -73,27 +73,27 @@ namespace GalnoVio
             }
             else
             {
-                //redirect to site root page
+                //redirect to the downloads landing page
                 context.Response.Redirect("http://www.company.example/dl");
             }
         }
 
         /// <summary>
-        /// F is the stored file and ovFileName the name offered to the browser. "--default--" keeps
-        /// F; any other value gets ".exe" appended, e.g. "ACC1" gives ACC1.exe.
+        /// overrideFileName is the name offered to the browser. "--default--" keeps fileName; any
+        /// other value gets ".exe" appended, e.g. "ACC1" gives ACC1.exe.
         /// </summary>
-        private void writeFileDynamicInstaller(HttpContext context, string F, string ovFileName)
+        private void writeFileDynamicInstaller(HttpContext context, string fileName, string overrideFileName)
         {
-            System.IO.FileInfo file = new System.IO.FileInfo(context.Server.MapPath("downloads/" + F));
+            System.IO.FileInfo file = new System.IO.FileInfo(context.Server.MapPath("downloads/" + fileName));
             context.Response.Clear();
-            FMDebug.writeToLogText("ovFileName: " + ovFileName);
-            if (ovFileName == "--default--")
+            FMDebug.writeToLogText("ovFileName: " + overrideFileName);
+            if (overrideFileName == "--default--")
             {
-                context.Response.AddHeader("Content-Disposition", BuildAttachmentDisposition(F));
+                context.Response.AddHeader("Content-Disposition", BuildAttachmentDisposition(fileName));
             }
             else
             {
-                context.Response.AddHeader("Content-Disposition", BuildAttachmentDisposition(ovFileName + ".exe"));
+                context.Response.AddHeader("Content-Disposition", BuildAttachmentDisposition(overrideFileName + ".exe"));
             }
 
             // Length is read from the file on disk, so the file has to exist at this point or
@@ -117,9 +117,9 @@ namespace GalnoVio
             return disposition.ToString();
         }
 
-        private void writeFile(HttpContext context, string F)
+        private void writeFile(HttpContext context, string fileName)
         {
-            this.writeFileDynamicInstaller(context, F, "--default--");
+            this.writeFileDynamicInstaller(context, fileName, "--default--");
         }
 
         public bool IsReusable

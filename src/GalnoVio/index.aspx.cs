@@ -43,33 +43,30 @@ namespace GalnoVio
             IEnumerable<IBlogItem> blogItems = BlogData.Instance.BlogItems.Values;
 
             // The newest four by Date, or fewer when there are fewer posts.
-            List<IBlogItem> itemList = blogItems.OrderByDescending(val => val.Date).Take(4).ToList();
-            return itemList;
+            return blogItems.OrderByDescending(val => val.Date).Take(4).ToList();
         }
 
         public List<NewsItem> GetNewsItems()
         {
             IEnumerable<NewsItem> newsItems = NewsData.Instance.News;
             // The first four in the order NewsData holds them; no sorting is done here.
-            List<NewsItem> itemList = newsItems.Take(4).ToList();
-            return itemList;
+            return newsItems.Take(4).ToList();
         }
 
         public List<Tweet> GetTweetItems()
         {
             IEnumerable<Tweet> tweetItems = TwitterData.Instance.Tweets;
             // The first three loaded tweets, in the order they are stored.
-            List<Tweet> itemList = tweetItems.Take(3).ToList();
-            return itemList;
+            return tweetItems.Take(3).ToList();
         }
 
         public List<ICaseStudy> GetCaseStudies()
         {
-            IEnumerable<ICaseStudy> caseStudes = CaseStudyData.Instance.CaseStudies.Values;
+            IEnumerable<ICaseStudy> caseStudies = CaseStudyData.Instance.CaseStudies.Values;
 
             // ToList makes a new list, so shuffling does not reorder the shared CaseStudies
             // collection.
-            List<ICaseStudy> itemList = caseStudes.ToList();
+            List<ICaseStudy> itemList = caseStudies.ToList();
 
             //see if we can randomly pull case studies
             Shuffle(itemList);

@@ -23,7 +23,7 @@ namespace GalnoVio.careers
         {
             get
             {
-                return FormatPlainTextToHTML(Description);
+                return FormatMarkdownToHTML(Description);
             }
         }
 
@@ -31,7 +31,7 @@ namespace GalnoVio.careers
         {
             get
             {
-                return FormatPlainTextToHTML(Responsibilities);
+                return FormatMarkdownToHTML(Responsibilities);
             }
         }
 
@@ -39,7 +39,7 @@ namespace GalnoVio.careers
         {
             get
             {
-                return FormatPlainTextToHTML(Requirements);
+                return FormatMarkdownToHTML(Requirements);
             }
         }
 
@@ -51,9 +51,9 @@ namespace GalnoVio.careers
         /// Markdown to HTML, with the archives_list class added to every list. For example, "- a"
         /// becomes &lt;ul class="archives_list"&gt;&lt;li&gt;a&lt;/li&gt;&lt;/ul&gt;.
         /// </summary>
-        private string FormatPlainTextToHTML(string SomeText)
+        private string FormatMarkdownToHTML(string MarkdownText)
         {
-            return md.Transform(SomeText)
+            return md.Transform(MarkdownText)
                 .Replace("<ul>","<ul class=\"archives_list\">");
             
         }

@@ -141,7 +141,7 @@ namespace GalnoVio.review
                                         "WHERE PageReviews.PageReviewID = ?", Conn);
                 Cmd.Parameters.AddWithValue("ReviewStatus", Status);
                 Cmd.Parameters.AddWithValue("Comments", Comments);
-                Cmd.Parameters.AddWithValue("ReviewDataTime", DateTime.Now.ToShortDateString());
+                Cmd.Parameters.AddWithValue("ReviewedDateTime", DateTime.Now.ToShortDateString());
                 Cmd.Parameters.AddWithValue("ClosedByUserID", ClosedByUserID);
                 Cmd.Parameters.AddWithValue("PageReviewID", ReviewID);
             }
@@ -153,7 +153,7 @@ namespace GalnoVio.review
                 Cmd.Parameters.AddWithValue("PageID", PageID);
                 Cmd.Parameters.AddWithValue("ReviewStatus", Status);
                 Cmd.Parameters.AddWithValue("Comments", Comments);
-                Cmd.Parameters.AddWithValue("ReviewDataTime", DateTime.Now.ToShortDateString());
+                Cmd.Parameters.AddWithValue("ReviewedDateTime", DateTime.Now.ToShortDateString());
                 Cmd.Parameters.AddWithValue("ClosedByUserID", ClosedByUserID);
             }
             

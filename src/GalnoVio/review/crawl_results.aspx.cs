@@ -22,14 +22,14 @@ namespace GalnoVio.review
 
             // Format for easy extraction later
             litResults.Text = "<h1>Local URLs</h1>";
-            CrawledPage Page;
+            CrawledPage crawledPage;
             Uri TempUri;
             foreach (string s in Crawler.LocalUrls)
             {
-                Page = Crawler.Pages.FindPageByURL(s);
+                crawledPage = Crawler.Pages.FindPageByURL(s);
                 TempUri = new Uri(s);
 
-                litResults.Text += "\"" + Page.LastModified.ToString() + "\", \"" + Page.Title + "\", \"" + TempUri.PathAndQuery + "\"<br />";
+                litResults.Text += "\"" + crawledPage.LastModified.ToString() + "\", \"" + crawledPage.Title + "\", \"" + TempUri.PathAndQuery + "\"<br />";
             }
             
 

@@ -65,13 +65,9 @@ namespace GalnoVio.solutions.intf
 			return eRxList;
 		}
 		
-		/// <summary>
-		/// The fourth argument becomes IntfItem.Website; every call passes a URL.
-		/// </summary>
-		private void Add(List<IntfItem> aList, string Alt, string ImageFilename, string Category)
+		private void Add(List<IntfItem> aList, string Alt, string ImageFilename, string Website)
 		{
-			IntfItem item = new IntfItem(Alt, ImageFilename, Category);
-			aList.Add(item);
+			aList.Add(new IntfItem(Alt, ImageFilename, Website));
 		}
 
         protected void Page_Load(object sender, EventArgs e)
