@@ -41,7 +41,7 @@ namespace GalnoVio.blog
                     SyndicationLink.CreateAlternateLink(new Uri(
                         DORVAVIA.Web.Lib.GetFullyQualifiedUrl(this, @"posts/" + itm.Page))));
                 newEntry.Summary = SyndicationContent.CreatePlaintextContent(itm.Synopsis);
-                newEntry.PublishDate = Convert.ToDateTime(itm.Date);
+                newEntry.PublishDate = itm.Date;
                 SyndicationPerson p = new SyndicationPerson();
                 p.Email = "sales@company.example";
                 p.Name = itm.Author.FullName;
