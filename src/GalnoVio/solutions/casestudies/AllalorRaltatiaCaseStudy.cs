@@ -6,7 +6,7 @@ using GalnoVio.solutions;
 namespace GalnoVio.solutions.casestudies
 {
     /// <summary>
-    /// No Export attribute, so MEF discovery of ICaseStudy parts does not include this study.
+    /// Carries no Export attribute; CaseStudyData adds it by hand, as it does every study.
     /// </summary>
     public class AllalorRaltatiaCaseStudy : CaseStudy
     {

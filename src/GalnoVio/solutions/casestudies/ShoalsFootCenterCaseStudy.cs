@@ -6,7 +6,7 @@ using GalnoVio.solutions;
 namespace GalnoVio.solutions.casestudies
 {
     /// <summary>
-    /// Carries no Export attribute, so MEF discovery of ICaseStudy parts skips it.
+    /// Carries no Export attribute; CaseStudyData adds it by hand, as it does every study.
     /// </summary>
     public class ShoalsFootCenterCaseStudy : CaseStudy
     {
