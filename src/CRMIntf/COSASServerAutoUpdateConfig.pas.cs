@@ -681,12 +681,12 @@ public class CoDORVAVIAServerAutoUpdateSvc
 {
   public static IOSASServerAutoUpdateSvc Create(RemObjects.SDK.IMessage aMessage, RemObjects.SDK.IClientChannel aClientChannel)
   {
-    return (IOSASServerAutoUpdateSvc) new DORVAVIAServerAutoUpdateSvc_Proxy(aMessage, aClientChannel);
+    return new DORVAVIAServerAutoUpdateSvc_Proxy(aMessage, aClientChannel);
   }
   
   public static IOSASServerAutoUpdateSvc Create(RemObjects.SDK.IRemoteService aRemoteService)
   {
-    return (IOSASServerAutoUpdateSvc) new DORVAVIAServerAutoUpdateSvc_Proxy(aRemoteService);
+    return new DORVAVIAServerAutoUpdateSvc_Proxy(aRemoteService);
   }
 }
 #endregion // COSASServerAutoUpdateSvc

@@ -63,9 +63,9 @@ namespace CRMIntf
         {
             // Use the message held by the async result, since that one carries this call's reply.
             IMessage message = ((IClientAsyncResult) __AsyncResult).Message;
-            int num = message.ReadInt32("Result");
+            int result = message.ReadInt32("Result");
             message.Clear();
-            return num;
+            return result;
         }
     }
 }

@@ -49,9 +49,9 @@ namespace CRMIntf
             message.FinalizeMessage();
             this.__ClientChannel.Dispatch(message);
             // Read the result before Clear, because Clear discards the reply.
-            int num = message.ReadInt32("Result");
+            int result = message.ReadInt32("Result");
             message.Clear();
-            return num;
+            return result;
         }
     }
 }

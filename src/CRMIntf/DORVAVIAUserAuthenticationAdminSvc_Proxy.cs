@@ -67,9 +67,9 @@ namespace CRMIntf
             message.WriteInt32("Port", Port);
             message.FinalizeMessage();
             this.__ClientChannel.Dispatch(message);
-            bool flag = message.ReadBoolean("Result");
+            bool result = message.ReadBoolean("Result");
             message.Clear();
-            return flag;
+            return result;
         }
     }
 }

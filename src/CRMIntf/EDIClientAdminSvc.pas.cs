@@ -30,15 +30,15 @@ namespace CRMIntf {
         }
         /// <remarks/>
         public virtual System.IAsyncResult BeginDeleteEDIClient(string EDIClientID, System.AsyncCallback __Callback, object __UserData) {
-            RemObjects.SDK.IMessage __loc1 = this.__GetMessage();
+            RemObjects.SDK.IMessage __Message = this.__GetMessage();
             // The library name is the same for all three proxies; each request names the method it
             // calls, so the name here must match the server's method.
-            __loc1.InitializeRequestMessage(this.__ClientChannel, "FCRMSvrCoreLib", this.__GetActiveInterfaceName(), "DeleteEDIClient");
+            __Message.InitializeRequestMessage(this.__ClientChannel, "FCRMSvrCoreLib", this.__GetActiveInterfaceName(), "DeleteEDIClient");
             // The ID is sent as a wide string under the name "EDIClientID", which must match the
             // server's parameter name.
-            __loc1.WriteWideString("EDIClientID", EDIClientID);
-            __loc1.FinalizeMessage();
-            return this.__ClientChannel.AsyncDispatch(__loc1, __Callback, __UserData);
+            __Message.WriteWideString("EDIClientID", EDIClientID);
+            __Message.FinalizeMessage();
+            return this.__ClientChannel.AsyncDispatch(__Message, __Callback, __UserData);
         }
         /// <remarks/>
         public virtual void EndDeleteEDIClient(System.IAsyncResult __AsyncResult) {
@@ -46,33 +46,33 @@ namespace CRMIntf {
         }
         /// <remarks/>
         public virtual System.IAsyncResult BeginGetEDIClientStatus(string EDIClientID, System.AsyncCallback __Callback, object __UserData) {
-            RemObjects.SDK.IMessage __loc1 = this.__GetMessage();
-            __loc1.InitializeRequestMessage(this.__ClientChannel, "FCRMSvrCoreLib", this.__GetActiveInterfaceName(), "GetEDIClientStatus");
-            __loc1.WriteWideString("EDIClientID", EDIClientID);
-            __loc1.FinalizeMessage();
+            RemObjects.SDK.IMessage __Message = this.__GetMessage();
+            __Message.InitializeRequestMessage(this.__ClientChannel, "FCRMSvrCoreLib", this.__GetActiveInterfaceName(), "GetEDIClientStatus");
+            __Message.WriteWideString("EDIClientID", EDIClientID);
+            __Message.FinalizeMessage();
             // Returns before the server answers; EndGetEDIClientStatus must receive this same
             // IAsyncResult to read the status.
-            return this.__ClientChannel.AsyncDispatch(__loc1, __Callback, __UserData);
+            return this.__ClientChannel.AsyncDispatch(__Message, __Callback, __UserData);
         }
         /// <remarks/>
         public virtual string EndGetEDIClientStatus(System.IAsyncResult __AsyncResult) {
             // A result not produced by BeginGetEDIClientStatus fails this cast with
             // InvalidCastException.
-            RemObjects.SDK.IMessage __loc1 = ((RemObjects.SDK.IClientAsyncResult)(__AsyncResult)).Message;
+            RemObjects.SDK.IMessage __Message = ((RemObjects.SDK.IClientAsyncResult)(__AsyncResult)).Message;
             // The status comes back as a wide string stored under "Result".
-            string __loc2 = __loc1.ReadWideString("Result");
+            string __Result = __Message.ReadWideString("Result");
             // Clear comes only after the result is read, since it discards the reply contents.
-            __loc1.Clear();
-            return __loc2;
+            __Message.Clear();
+            return __Result;
         }
         /// <remarks/>
         public virtual System.IAsyncResult BeginFireAllEDIClientProfiles(string EDIClientID, System.AsyncCallback __Callback, object __UserData) {
-            RemObjects.SDK.IMessage __loc1 = this.__GetMessage();
-            __loc1.InitializeRequestMessage(this.__ClientChannel, "FCRMSvrCoreLib", this.__GetActiveInterfaceName(), "FireAllEDIClientProfiles");
+            RemObjects.SDK.IMessage __Message = this.__GetMessage();
+            __Message.InitializeRequestMessage(this.__ClientChannel, "FCRMSvrCoreLib", this.__GetActiveInterfaceName(), "FireAllEDIClientProfiles");
             // Only the client ID is sent; the request names no profile.
-            __loc1.WriteWideString("EDIClientID", EDIClientID);
-            __loc1.FinalizeMessage();
-            return this.__ClientChannel.AsyncDispatch(__loc1, __Callback, __UserData);
+            __Message.WriteWideString("EDIClientID", EDIClientID);
+            __Message.FinalizeMessage();
+            return this.__ClientChannel.AsyncDispatch(__Message, __Callback, __UserData);
         }
         /// <remarks/>
         public virtual void EndFireAllEDIClientProfiles(System.IAsyncResult __AsyncResult) {

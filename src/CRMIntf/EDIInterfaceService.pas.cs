@@ -29,17 +29,17 @@ namespace CRMIntf {
         }
         /// <remarks/>
         public virtual System.IAsyncResult BeginAddToStatus(string AStatus, System.AsyncCallback __Callback, object __UserData) {
-            RemObjects.SDK.IMessage __loc1 = this.__GetMessage();
+            RemObjects.SDK.IMessage __Message = this.__GetMessage();
             // Initialization must come before any parameter is written, and FinalizeMessage must
             // follow the last write before the message is dispatched.
-            __loc1.InitializeRequestMessage(this.__ClientChannel, "FCRMSvrCoreLib", this.__GetActiveInterfaceName(), "AddToStatus");
+            __Message.InitializeRequestMessage(this.__ClientChannel, "FCRMSvrCoreLib", this.__GetActiveInterfaceName(), "AddToStatus");
             // "AStatus" is the parameter name carried in the request, so it must match the server
             // method's parameter name.
-            __loc1.WriteWideString("AStatus", AStatus);
-            __loc1.FinalizeMessage();
+            __Message.WriteWideString("AStatus", AStatus);
+            __Message.FinalizeMessage();
             // Returns without waiting for the reply; pass this IAsyncResult to EndAddToStatus to
             // complete the call.
-            return this.__ClientChannel.AsyncDispatch(__loc1, __Callback, __UserData);
+            return this.__ClientChannel.AsyncDispatch(__Message, __Callback, __UserData);
         }
         /// <remarks/>
         public virtual void EndAddToStatus(System.IAsyncResult __AsyncResult) {
@@ -47,21 +47,21 @@ namespace CRMIntf {
         }
         /// <remarks/>
         public virtual System.IAsyncResult BeginGetConfiguration(System.AsyncCallback __Callback, object __UserData) {
-            RemObjects.SDK.IMessage __loc1 = this.__GetMessage();
-            __loc1.InitializeRequestMessage(this.__ClientChannel, "FCRMSvrCoreLib", this.__GetActiveInterfaceName(), "GetConfiguration");
+            RemObjects.SDK.IMessage __Message = this.__GetMessage();
+            __Message.InitializeRequestMessage(this.__ClientChannel, "FCRMSvrCoreLib", this.__GetActiveInterfaceName(), "GetConfiguration");
             // There are no parameters, so the message is finalized straight after initialization.
-            __loc1.FinalizeMessage();
-            return this.__ClientChannel.AsyncDispatch(__loc1, __Callback, __UserData);
+            __Message.FinalizeMessage();
+            return this.__ClientChannel.AsyncDispatch(__Message, __Callback, __UserData);
         }
         /// <remarks/>
         public virtual TEDIClientConfig EndGetConfiguration(System.IAsyncResult __AsyncResult) {
             // Throws InvalidCastException unless this IAsyncResult came from
             // BeginGetConfiguration.
-            RemObjects.SDK.IMessage __loc1 = ((RemObjects.SDK.IClientAsyncResult)(__AsyncResult)).Message;
-            TEDIClientConfig __loc2 = ((TEDIClientConfig)(__loc1.Read("Result", typeof(TEDIClientConfig), RemObjects.SDK.StreamingFormat.Default)));
+            RemObjects.SDK.IMessage __Message = ((RemObjects.SDK.IClientAsyncResult)(__AsyncResult)).Message;
+            TEDIClientConfig __Result = ((TEDIClientConfig)(__Message.Read("Result", typeof(TEDIClientConfig), RemObjects.SDK.StreamingFormat.Default)));
             // The result is read first because Clear empties the reply message.
-            __loc1.Clear();
-            return __loc2;
+            __Message.Clear();
+            return __Result;
         }
     }
 }

@@ -48,22 +48,22 @@ namespace CRMIntf {
 		/// incomplete message.
 		/// </summary>
 		virtual public String RequestLink(String LinkID, String SourceID) {
-			RemObjects.SDK.IMessage __loc1 = __GetMessage();
+			RemObjects.SDK.IMessage __Message = __GetMessage();
 			// "FCRMSvrSalesLib" and "RequestLink" name the server library and method as plain
 			// strings. A rename on either side therefore breaks the call at run time, not at
 			// compile time.
-			__loc1.InitializeRequestMessage(__ClientChannel, "FCRMSvrSalesLib", __GetActiveInterfaceName(), "RequestLink");
+			__Message.InitializeRequestMessage(__ClientChannel, "FCRMSvrSalesLib", __GetActiveInterfaceName(), "RequestLink");
 			// Parameter names and wire types (wide strings here) must match the server's
 			// declaration of the method.
-			__loc1.WriteWideString("LinkID", LinkID);
-			__loc1.WriteWideString("SourceID", SourceID);
-			__loc1.FinalizeMessage();
-			__ClientChannel.Dispatch(__loc1);
+			__Message.WriteWideString("LinkID", LinkID);
+			__Message.WriteWideString("SourceID", SourceID);
+			__Message.FinalizeMessage();
+			__ClientChannel.Dispatch(__Message);
 			// The result is copied to a local before Clear, since Clear empties the message that
 			// holds the reply.
-			String __loc2 = __loc1.ReadWideString("Result");
-			__loc1.Clear();
-			return __loc2;
+			String __Result = __Message.ReadWideString("Result");
+			__Message.Clear();
+			return __Result;
 		}
 
 
@@ -72,14 +72,14 @@ namespace CRMIntf {
 		/// set by the server, not by this proxy.
 		/// </summary>
 		virtual public Binary LinkRedirectManager(TLinkRedirectManagerSearch Search) {
-			RemObjects.SDK.IMessage __loc1 = __GetMessage();
-			__loc1.InitializeRequestMessage(__ClientChannel, "FCRMSvrSalesLib", __GetActiveInterfaceName(), "LinkRedirectManager");
-			__loc1.Write("Search", Search, typeof(TLinkRedirectManagerSearch), RemObjects.SDK.StreamingFormat.Default);
-			__loc1.FinalizeMessage();
-			__ClientChannel.Dispatch(__loc1);
-			Binary __loc2 = (Binary)__loc1.Read("Result", typeof(Binary), RemObjects.SDK.StreamingFormat.Default);
-			__loc1.Clear();
-			return __loc2;
+			RemObjects.SDK.IMessage __Message = __GetMessage();
+			__Message.InitializeRequestMessage(__ClientChannel, "FCRMSvrSalesLib", __GetActiveInterfaceName(), "LinkRedirectManager");
+			__Message.Write("Search", Search, typeof(TLinkRedirectManagerSearch), RemObjects.SDK.StreamingFormat.Default);
+			__Message.FinalizeMessage();
+			__ClientChannel.Dispatch(__Message);
+			Binary __Result = (Binary)__Message.Read("Result", typeof(Binary), RemObjects.SDK.StreamingFormat.Default);
+			__Message.Clear();
+			return __Result;
 		}
 
 
@@ -88,12 +88,12 @@ namespace CRMIntf {
 		/// cleared so none of that reply stays in it.
 		/// </summary>
 		virtual public void DeleteLinkRedirect(String LinkID) {
-			RemObjects.SDK.IMessage __loc1 = __GetMessage();
-			__loc1.InitializeRequestMessage(__ClientChannel, "FCRMSvrSalesLib", __GetActiveInterfaceName(), "DeleteLinkRedirect");
-			__loc1.WriteWideString("LinkID", LinkID);
-			__loc1.FinalizeMessage();
-			__ClientChannel.Dispatch(__loc1);
-			__loc1.Clear();
+			RemObjects.SDK.IMessage __Message = __GetMessage();
+			__Message.InitializeRequestMessage(__ClientChannel, "FCRMSvrSalesLib", __GetActiveInterfaceName(), "DeleteLinkRedirect");
+			__Message.WriteWideString("LinkID", LinkID);
+			__Message.FinalizeMessage();
+			__ClientChannel.Dispatch(__Message);
+			__Message.Clear();
 		}
 	}
 	/// <summary>
@@ -144,14 +144,14 @@ namespace CRMIntf {
 		/// The report comes back as a single wide string whose content is set by the server.
 		/// </summary>
 		virtual public String DirectMailLabelsReport(TDirectMailLabelsReportOptions Options) {
-			RemObjects.SDK.IMessage __loc1 = __GetMessage();
-			__loc1.InitializeRequestMessage(__ClientChannel, "FCRMSvrSalesLib", __GetActiveInterfaceName(), "DirectMailLabelsReport");
-			__loc1.Write("Options", Options, typeof(TDirectMailLabelsReportOptions), RemObjects.SDK.StreamingFormat.Default);
-			__loc1.FinalizeMessage();
-			__ClientChannel.Dispatch(__loc1);
-			String __loc2 = __loc1.ReadWideString("Result");
-			__loc1.Clear();
-			return __loc2;
+			RemObjects.SDK.IMessage __Message = __GetMessage();
+			__Message.InitializeRequestMessage(__ClientChannel, "FCRMSvrSalesLib", __GetActiveInterfaceName(), "DirectMailLabelsReport");
+			__Message.Write("Options", Options, typeof(TDirectMailLabelsReportOptions), RemObjects.SDK.StreamingFormat.Default);
+			__Message.FinalizeMessage();
+			__ClientChannel.Dispatch(__Message);
+			String __Result = __Message.ReadWideString("Result");
+			__Message.Clear();
+			return __Result;
 		}
 	}
 	public class CoReportsSalesSvc {
@@ -200,33 +200,33 @@ namespace CRMIntf {
 		/// The callback and user data are handed unchanged to AsyncDispatch.
 		/// </summary>
 		virtual public System.IAsyncResult BeginCampaignManager(TCampaignManagerSearch Search, System.AsyncCallback __Callback, Object __UserData) {
-			RemObjects.SDK.IMessage __loc1 = __GetMessage();
-			__loc1.InitializeRequestMessage(__ClientChannel, "FCRMSvrSalesLib", __GetActiveInterfaceName(), "CampaignManager");
-			__loc1.Write("Search", Search, typeof(TCampaignManagerSearch), RemObjects.SDK.StreamingFormat.Default);
-			__loc1.FinalizeMessage();
+			RemObjects.SDK.IMessage __Message = __GetMessage();
+			__Message.InitializeRequestMessage(__ClientChannel, "FCRMSvrSalesLib", __GetActiveInterfaceName(), "CampaignManager");
+			__Message.Write("Search", Search, typeof(TCampaignManagerSearch), RemObjects.SDK.StreamingFormat.Default);
+			__Message.FinalizeMessage();
 			// The request message is not cleared here. It travels with the returned IAsyncResult
 			// and is cleared only by the matching End call, so skipping End leaves its contents
 			// held.
-			return __ClientChannel.AsyncDispatch(__loc1, __Callback, __UserData);
+			return __ClientChannel.AsyncDispatch(__Message, __Callback, __UserData);
 		}
 
 
 		virtual public Binary EndCampaignManager(System.IAsyncResult __AsyncResult) {
 			// A failed cast here means the IAsyncResult did not come from this channel's
 			// AsyncDispatch.
-			RemObjects.SDK.IMessage __loc1 = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
-			Binary __loc2 = (Binary)__loc1.Read("Result", typeof(Binary), RemObjects.SDK.StreamingFormat.Default);
-			__loc1.Clear();
-			return __loc2;
+			RemObjects.SDK.IMessage __Message = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
+			Binary __Result = (Binary)__Message.Read("Result", typeof(Binary), RemObjects.SDK.StreamingFormat.Default);
+			__Message.Clear();
+			return __Result;
 		}
 
 
 		virtual public System.IAsyncResult BeginDeleteCampaign(String CampaignID, System.AsyncCallback __Callback, Object __UserData) {
-			RemObjects.SDK.IMessage __loc1 = __GetMessage();
-			__loc1.InitializeRequestMessage(__ClientChannel, "FCRMSvrSalesLib", __GetActiveInterfaceName(), "DeleteCampaign");
-			__loc1.WriteWideString("CampaignID", CampaignID);
-			__loc1.FinalizeMessage();
-			return __ClientChannel.AsyncDispatch(__loc1, __Callback, __UserData);
+			RemObjects.SDK.IMessage __Message = __GetMessage();
+			__Message.InitializeRequestMessage(__ClientChannel, "FCRMSvrSalesLib", __GetActiveInterfaceName(), "DeleteCampaign");
+			__Message.WriteWideString("CampaignID", CampaignID);
+			__Message.FinalizeMessage();
+			return __ClientChannel.AsyncDispatch(__Message, __Callback, __UserData);
 		}
 
 
@@ -244,13 +244,13 @@ namespace CRMIntf {
 		/// this pair.
 		/// </summary>
 		virtual public System.IAsyncResult BeginGrabItems(String CampaignItemID, int UserID, int NumberToGrab, System.AsyncCallback __Callback, Object __UserData) {
-			RemObjects.SDK.IMessage __loc1 = __GetMessage();
-			__loc1.InitializeRequestMessage(__ClientChannel, "FCRMSvrSalesLib", __GetActiveInterfaceName(), "GrabItems");
-			__loc1.WriteWideString("CampaignItemID", CampaignItemID);
-			__loc1.WriteInt32("UserID", UserID);
-			__loc1.WriteInt32("NumberToGrab", NumberToGrab);
-			__loc1.FinalizeMessage();
-			return __ClientChannel.AsyncDispatch(__loc1, __Callback, __UserData);
+			RemObjects.SDK.IMessage __Message = __GetMessage();
+			__Message.InitializeRequestMessage(__ClientChannel, "FCRMSvrSalesLib", __GetActiveInterfaceName(), "GrabItems");
+			__Message.WriteWideString("CampaignItemID", CampaignItemID);
+			__Message.WriteInt32("UserID", UserID);
+			__Message.WriteInt32("NumberToGrab", NumberToGrab);
+			__Message.FinalizeMessage();
+			return __ClientChannel.AsyncDispatch(__Message, __Callback, __UserData);
 		}
 
 
@@ -264,12 +264,12 @@ namespace CRMIntf {
 		/// decides which items of CampaignItemID belong to UserID.
 		/// </summary>
 		virtual public System.IAsyncResult BeginReleaseItems(String CampaignItemID, int UserID, System.AsyncCallback __Callback, Object __UserData) {
-			RemObjects.SDK.IMessage __loc1 = __GetMessage();
-			__loc1.InitializeRequestMessage(__ClientChannel, "FCRMSvrSalesLib", __GetActiveInterfaceName(), "ReleaseItems");
-			__loc1.WriteWideString("CampaignItemID", CampaignItemID);
-			__loc1.WriteInt32("UserID", UserID);
-			__loc1.FinalizeMessage();
-			return __ClientChannel.AsyncDispatch(__loc1, __Callback, __UserData);
+			RemObjects.SDK.IMessage __Message = __GetMessage();
+			__Message.InitializeRequestMessage(__ClientChannel, "FCRMSvrSalesLib", __GetActiveInterfaceName(), "ReleaseItems");
+			__Message.WriteWideString("CampaignItemID", CampaignItemID);
+			__Message.WriteInt32("UserID", UserID);
+			__Message.FinalizeMessage();
+			return __ClientChannel.AsyncDispatch(__Message, __Callback, __UserData);
 		}
 
 
@@ -279,12 +279,12 @@ namespace CRMIntf {
 
 
 		virtual public System.IAsyncResult BeginCompleteItems(String CampaignItemID, int UserID, System.AsyncCallback __Callback, Object __UserData) {
-			RemObjects.SDK.IMessage __loc1 = __GetMessage();
-			__loc1.InitializeRequestMessage(__ClientChannel, "FCRMSvrSalesLib", __GetActiveInterfaceName(), "CompleteItems");
-			__loc1.WriteWideString("CampaignItemID", CampaignItemID);
-			__loc1.WriteInt32("UserID", UserID);
-			__loc1.FinalizeMessage();
-			return __ClientChannel.AsyncDispatch(__loc1, __Callback, __UserData);
+			RemObjects.SDK.IMessage __Message = __GetMessage();
+			__Message.InitializeRequestMessage(__ClientChannel, "FCRMSvrSalesLib", __GetActiveInterfaceName(), "CompleteItems");
+			__Message.WriteWideString("CampaignItemID", CampaignItemID);
+			__Message.WriteInt32("UserID", UserID);
+			__Message.FinalizeMessage();
+			return __ClientChannel.AsyncDispatch(__Message, __Callback, __UserData);
 		}
 
 
@@ -297,11 +297,11 @@ namespace CRMIntf {
 		/// The reply is a single 32-bit count read as "Result".
 		/// </summary>
 		virtual public System.IAsyncResult BeginGetAvailableItemsCount(String CampaignItemID, System.AsyncCallback __Callback, Object __UserData) {
-			RemObjects.SDK.IMessage __loc1 = __GetMessage();
-			__loc1.InitializeRequestMessage(__ClientChannel, "FCRMSvrSalesLib", __GetActiveInterfaceName(), "GetAvailableItemsCount");
-			__loc1.WriteWideString("CampaignItemID", CampaignItemID);
-			__loc1.FinalizeMessage();
-			return __ClientChannel.AsyncDispatch(__loc1, __Callback, __UserData);
+			RemObjects.SDK.IMessage __Message = __GetMessage();
+			__Message.InitializeRequestMessage(__ClientChannel, "FCRMSvrSalesLib", __GetActiveInterfaceName(), "GetAvailableItemsCount");
+			__Message.WriteWideString("CampaignItemID", CampaignItemID);
+			__Message.FinalizeMessage();
+			return __ClientChannel.AsyncDispatch(__Message, __Callback, __UserData);
 		}
 
 
@@ -309,10 +309,10 @@ namespace CRMIntf {
 		/// The count is read into a local before Clear, because Clear empties the reply.
 		/// </summary>
 		virtual public int EndGetAvailableItemsCount(System.IAsyncResult __AsyncResult) {
-			RemObjects.SDK.IMessage __loc1 = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
-			int __loc2 = __loc1.ReadInt32("Result");
-			__loc1.Clear();
-			return __loc2;
+			RemObjects.SDK.IMessage __Message = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
+			int __Result = __Message.ReadInt32("Result");
+			__Message.Clear();
+			return __Result;
 		}
 
 
@@ -320,29 +320,29 @@ namespace CRMIntf {
 		/// The reply is a wide string whose content is set by the server.
 		/// </summary>
 		virtual public System.IAsyncResult BeginBulkEmailExecute(String CampaignItemID, int GrabbedByUserID, System.AsyncCallback __Callback, Object __UserData) {
-			RemObjects.SDK.IMessage __loc1 = __GetMessage();
-			__loc1.InitializeRequestMessage(__ClientChannel, "FCRMSvrSalesLib", __GetActiveInterfaceName(), "BulkEmailExecute");
-			__loc1.WriteWideString("CampaignItemID", CampaignItemID);
-			__loc1.WriteInt32("GrabbedByUserID", GrabbedByUserID);
-			__loc1.FinalizeMessage();
-			return __ClientChannel.AsyncDispatch(__loc1, __Callback, __UserData);
+			RemObjects.SDK.IMessage __Message = __GetMessage();
+			__Message.InitializeRequestMessage(__ClientChannel, "FCRMSvrSalesLib", __GetActiveInterfaceName(), "BulkEmailExecute");
+			__Message.WriteWideString("CampaignItemID", CampaignItemID);
+			__Message.WriteInt32("GrabbedByUserID", GrabbedByUserID);
+			__Message.FinalizeMessage();
+			return __ClientChannel.AsyncDispatch(__Message, __Callback, __UserData);
 		}
 
 
 		virtual public String EndBulkEmailExecute(System.IAsyncResult __AsyncResult) {
-			RemObjects.SDK.IMessage __loc1 = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
-			String __loc2 = __loc1.ReadWideString("Result");
-			__loc1.Clear();
-			return __loc2;
+			RemObjects.SDK.IMessage __Message = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
+			String __Result = __Message.ReadWideString("Result");
+			__Message.Clear();
+			return __Result;
 		}
 
 
 		virtual public System.IAsyncResult BeginCampaignItemProgress(String CampaignItemID, System.AsyncCallback __Callback, Object __UserData) {
-			RemObjects.SDK.IMessage __loc1 = __GetMessage();
-			__loc1.InitializeRequestMessage(__ClientChannel, "FCRMSvrSalesLib", __GetActiveInterfaceName(), "CampaignItemProgress");
-			__loc1.WriteWideString("CampaignItemID", CampaignItemID);
-			__loc1.FinalizeMessage();
-			return __ClientChannel.AsyncDispatch(__loc1, __Callback, __UserData);
+			RemObjects.SDK.IMessage __Message = __GetMessage();
+			__Message.InitializeRequestMessage(__ClientChannel, "FCRMSvrSalesLib", __GetActiveInterfaceName(), "CampaignItemProgress");
+			__Message.WriteWideString("CampaignItemID", CampaignItemID);
+			__Message.FinalizeMessage();
+			return __ClientChannel.AsyncDispatch(__Message, __Callback, __UserData);
 		}
 
 
@@ -351,19 +351,19 @@ namespace CRMIntf {
 		/// and "Closed" must match the server's output parameters, and both are read before Clear.
 		/// </summary>
 		virtual public void EndCampaignItemProgress(System.IAsyncResult __AsyncResult, out int Open, out int Closed) {
-			RemObjects.SDK.IMessage __loc1 = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
-			Open = __loc1.ReadInt32("Open");
-			Closed = __loc1.ReadInt32("Closed");
-			__loc1.Clear();
+			RemObjects.SDK.IMessage __Message = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
+			Open = __Message.ReadInt32("Open");
+			Closed = __Message.ReadInt32("Closed");
+			__Message.Clear();
 		}
 
 
 		virtual public System.IAsyncResult BeginDeleteCampaignItem(String CampaignItemID, System.AsyncCallback __Callback, Object __UserData) {
-			RemObjects.SDK.IMessage __loc1 = __GetMessage();
-			__loc1.InitializeRequestMessage(__ClientChannel, "FCRMSvrSalesLib", __GetActiveInterfaceName(), "DeleteCampaignItem");
-			__loc1.WriteWideString("CampaignItemID", CampaignItemID);
-			__loc1.FinalizeMessage();
-			return __ClientChannel.AsyncDispatch(__loc1, __Callback, __UserData);
+			RemObjects.SDK.IMessage __Message = __GetMessage();
+			__Message.InitializeRequestMessage(__ClientChannel, "FCRMSvrSalesLib", __GetActiveInterfaceName(), "DeleteCampaignItem");
+			__Message.WriteWideString("CampaignItemID", CampaignItemID);
+			__Message.FinalizeMessage();
+			return __ClientChannel.AsyncDispatch(__Message, __Callback, __UserData);
 		}
 
 
@@ -401,11 +401,11 @@ namespace CRMIntf {
 
 
 		virtual public System.IAsyncResult BeginDeleteMailingList(String MailingListID, System.AsyncCallback __Callback, Object __UserData) {
-			RemObjects.SDK.IMessage __loc1 = __GetMessage();
-			__loc1.InitializeRequestMessage(__ClientChannel, "FCRMSvrSalesLib", __GetActiveInterfaceName(), "DeleteMailingList");
-			__loc1.WriteWideString("MailingListID", MailingListID);
-			__loc1.FinalizeMessage();
-			return __ClientChannel.AsyncDispatch(__loc1, __Callback, __UserData);
+			RemObjects.SDK.IMessage __Message = __GetMessage();
+			__Message.InitializeRequestMessage(__ClientChannel, "FCRMSvrSalesLib", __GetActiveInterfaceName(), "DeleteMailingList");
+			__Message.WriteWideString("MailingListID", MailingListID);
+			__Message.FinalizeMessage();
+			return __ClientChannel.AsyncDispatch(__Message, __Callback, __UserData);
 		}
 
 
@@ -415,11 +415,11 @@ namespace CRMIntf {
 
 
 		virtual public System.IAsyncResult BeginDeleteMailingListType(String MailingListTypeID, System.AsyncCallback __Callback, Object __UserData) {
-			RemObjects.SDK.IMessage __loc1 = __GetMessage();
-			__loc1.InitializeRequestMessage(__ClientChannel, "FCRMSvrSalesLib", __GetActiveInterfaceName(), "DeleteMailingListType");
-			__loc1.WriteWideString("MailingListTypeID", MailingListTypeID);
-			__loc1.FinalizeMessage();
-			return __ClientChannel.AsyncDispatch(__loc1, __Callback, __UserData);
+			RemObjects.SDK.IMessage __Message = __GetMessage();
+			__Message.InitializeRequestMessage(__ClientChannel, "FCRMSvrSalesLib", __GetActiveInterfaceName(), "DeleteMailingListType");
+			__Message.WriteWideString("MailingListTypeID", MailingListTypeID);
+			__Message.FinalizeMessage();
+			return __ClientChannel.AsyncDispatch(__Message, __Callback, __UserData);
 		}
 
 
@@ -433,36 +433,36 @@ namespace CRMIntf {
 		/// differ only in the method name and the search type streamed.
 		/// </summary>
 		virtual public System.IAsyncResult BeginMailingListManager(TMailingListManagerSearch Search, System.AsyncCallback __Callback, Object __UserData) {
-			RemObjects.SDK.IMessage __loc1 = __GetMessage();
-			__loc1.InitializeRequestMessage(__ClientChannel, "FCRMSvrSalesLib", __GetActiveInterfaceName(), "MailingListManager");
-			__loc1.Write("Search", Search, typeof(TMailingListManagerSearch), RemObjects.SDK.StreamingFormat.Default);
-			__loc1.FinalizeMessage();
-			return __ClientChannel.AsyncDispatch(__loc1, __Callback, __UserData);
+			RemObjects.SDK.IMessage __Message = __GetMessage();
+			__Message.InitializeRequestMessage(__ClientChannel, "FCRMSvrSalesLib", __GetActiveInterfaceName(), "MailingListManager");
+			__Message.Write("Search", Search, typeof(TMailingListManagerSearch), RemObjects.SDK.StreamingFormat.Default);
+			__Message.FinalizeMessage();
+			return __ClientChannel.AsyncDispatch(__Message, __Callback, __UserData);
 		}
 
 
 		virtual public Binary EndMailingListManager(System.IAsyncResult __AsyncResult) {
-			RemObjects.SDK.IMessage __loc1 = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
-			Binary __loc2 = (Binary)__loc1.Read("Result", typeof(Binary), RemObjects.SDK.StreamingFormat.Default);
-			__loc1.Clear();
-			return __loc2;
+			RemObjects.SDK.IMessage __Message = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
+			Binary __Result = (Binary)__Message.Read("Result", typeof(Binary), RemObjects.SDK.StreamingFormat.Default);
+			__Message.Clear();
+			return __Result;
 		}
 
 
 		virtual public System.IAsyncResult BeginMailingListTypeManager(TMailingListTypeManagerSearch Search, System.AsyncCallback __Callback, Object __UserData) {
-			RemObjects.SDK.IMessage __loc1 = __GetMessage();
-			__loc1.InitializeRequestMessage(__ClientChannel, "FCRMSvrSalesLib", __GetActiveInterfaceName(), "MailingListTypeManager");
-			__loc1.Write("Search", Search, typeof(TMailingListTypeManagerSearch), RemObjects.SDK.StreamingFormat.Default);
-			__loc1.FinalizeMessage();
-			return __ClientChannel.AsyncDispatch(__loc1, __Callback, __UserData);
+			RemObjects.SDK.IMessage __Message = __GetMessage();
+			__Message.InitializeRequestMessage(__ClientChannel, "FCRMSvrSalesLib", __GetActiveInterfaceName(), "MailingListTypeManager");
+			__Message.Write("Search", Search, typeof(TMailingListTypeManagerSearch), RemObjects.SDK.StreamingFormat.Default);
+			__Message.FinalizeMessage();
+			return __ClientChannel.AsyncDispatch(__Message, __Callback, __UserData);
 		}
 
 
 		virtual public Binary EndMailingListTypeManager(System.IAsyncResult __AsyncResult) {
-			RemObjects.SDK.IMessage __loc1 = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
-			Binary __loc2 = (Binary)__loc1.Read("Result", typeof(Binary), RemObjects.SDK.StreamingFormat.Default);
-			__loc1.Clear();
-			return __loc2;
+			RemObjects.SDK.IMessage __Message = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
+			Binary __Result = (Binary)__Message.Read("Result", typeof(Binary), RemObjects.SDK.StreamingFormat.Default);
+			__Message.Clear();
+			return __Result;
 		}
 
 
@@ -471,11 +471,11 @@ namespace CRMIntf {
 		/// affected is decided by the server.
 		/// </summary>
 		virtual public System.IAsyncResult BeginUnsubscribeEmail(String EmailAddress, System.AsyncCallback __Callback, Object __UserData) {
-			RemObjects.SDK.IMessage __loc1 = __GetMessage();
-			__loc1.InitializeRequestMessage(__ClientChannel, "FCRMSvrSalesLib", __GetActiveInterfaceName(), "UnsubscribeEmail");
-			__loc1.WriteWideString("EmailAddress", EmailAddress);
-			__loc1.FinalizeMessage();
-			return __ClientChannel.AsyncDispatch(__loc1, __Callback, __UserData);
+			RemObjects.SDK.IMessage __Message = __GetMessage();
+			__Message.InitializeRequestMessage(__ClientChannel, "FCRMSvrSalesLib", __GetActiveInterfaceName(), "UnsubscribeEmail");
+			__Message.WriteWideString("EmailAddress", EmailAddress);
+			__Message.FinalizeMessage();
+			return __ClientChannel.AsyncDispatch(__Message, __Callback, __UserData);
 		}
 
 
@@ -489,12 +489,12 @@ namespace CRMIntf {
 		/// types must match the server's AddToMailingList declaration.
 		/// </summary>
 		virtual public System.IAsyncResult BeginAddToMailingList(TMailingListItem MailingListItem, String MailingListType, System.AsyncCallback __Callback, Object __UserData) {
-			RemObjects.SDK.IMessage __loc1 = __GetMessage();
-			__loc1.InitializeRequestMessage(__ClientChannel, "FCRMSvrSalesLib", __GetActiveInterfaceName(), "AddToMailingList");
-			__loc1.Write("MailingListItem", MailingListItem, typeof(TMailingListItem), RemObjects.SDK.StreamingFormat.Default);
-			__loc1.WriteWideString("MailingListType", MailingListType);
-			__loc1.FinalizeMessage();
-			return __ClientChannel.AsyncDispatch(__loc1, __Callback, __UserData);
+			RemObjects.SDK.IMessage __Message = __GetMessage();
+			__Message.InitializeRequestMessage(__ClientChannel, "FCRMSvrSalesLib", __GetActiveInterfaceName(), "AddToMailingList");
+			__Message.Write("MailingListItem", MailingListItem, typeof(TMailingListItem), RemObjects.SDK.StreamingFormat.Default);
+			__Message.WriteWideString("MailingListType", MailingListType);
+			__Message.FinalizeMessage();
+			return __ClientChannel.AsyncDispatch(__Message, __Callback, __UserData);
 		}
 
 
@@ -536,10 +536,10 @@ namespace CRMIntf {
 		/// names.
 		/// </summary>
 		virtual public System.IAsyncResult BeginGetActiveSalesEvents(System.AsyncCallback __Callback, Object __UserData) {
-			RemObjects.SDK.IMessage __loc1 = __GetMessage();
-			__loc1.InitializeRequestMessage(__ClientChannel, "FCRMSvrSalesLib", __GetActiveInterfaceName(), "GetActiveSalesEvents");
-			__loc1.FinalizeMessage();
-			return __ClientChannel.AsyncDispatch(__loc1, __Callback, __UserData);
+			RemObjects.SDK.IMessage __Message = __GetMessage();
+			__Message.InitializeRequestMessage(__ClientChannel, "FCRMSvrSalesLib", __GetActiveInterfaceName(), "GetActiveSalesEvents");
+			__Message.FinalizeMessage();
+			return __ClientChannel.AsyncDispatch(__Message, __Callback, __UserData);
 		}
 
 
@@ -547,36 +547,36 @@ namespace CRMIntf {
 		/// The array is read as one complex value named "Result" before the message is cleared.
 		/// </summary>
 		virtual public TSalesEvent[] EndGetActiveSalesEvents(System.IAsyncResult __AsyncResult) {
-			RemObjects.SDK.IMessage __loc1 = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
-			TSalesEvent[] __loc2 = (TSalesEvent[])__loc1.Read("Result", typeof(TSalesEvent[]), RemObjects.SDK.StreamingFormat.Default);
-			__loc1.Clear();
-			return __loc2;
+			RemObjects.SDK.IMessage __Message = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
+			TSalesEvent[] __Result = (TSalesEvent[])__Message.Read("Result", typeof(TSalesEvent[]), RemObjects.SDK.StreamingFormat.Default);
+			__Message.Clear();
+			return __Result;
 		}
 
 
 		virtual public System.IAsyncResult BeginSalesEventManager(TSalesEventManagerSearch Search, System.AsyncCallback __Callback, Object __UserData) {
-			RemObjects.SDK.IMessage __loc1 = __GetMessage();
-			__loc1.InitializeRequestMessage(__ClientChannel, "FCRMSvrSalesLib", __GetActiveInterfaceName(), "SalesEventManager");
-			__loc1.Write("Search", Search, typeof(TSalesEventManagerSearch), RemObjects.SDK.StreamingFormat.Default);
-			__loc1.FinalizeMessage();
-			return __ClientChannel.AsyncDispatch(__loc1, __Callback, __UserData);
+			RemObjects.SDK.IMessage __Message = __GetMessage();
+			__Message.InitializeRequestMessage(__ClientChannel, "FCRMSvrSalesLib", __GetActiveInterfaceName(), "SalesEventManager");
+			__Message.Write("Search", Search, typeof(TSalesEventManagerSearch), RemObjects.SDK.StreamingFormat.Default);
+			__Message.FinalizeMessage();
+			return __ClientChannel.AsyncDispatch(__Message, __Callback, __UserData);
 		}
 
 
 		virtual public Binary EndSalesEventManager(System.IAsyncResult __AsyncResult) {
-			RemObjects.SDK.IMessage __loc1 = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
-			Binary __loc2 = (Binary)__loc1.Read("Result", typeof(Binary), RemObjects.SDK.StreamingFormat.Default);
-			__loc1.Clear();
-			return __loc2;
+			RemObjects.SDK.IMessage __Message = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
+			Binary __Result = (Binary)__Message.Read("Result", typeof(Binary), RemObjects.SDK.StreamingFormat.Default);
+			__Message.Clear();
+			return __Result;
 		}
 
 
 		virtual public System.IAsyncResult BeginDeleteSalesEvent(String SalesEventID, System.AsyncCallback __Callback, Object __UserData) {
-			RemObjects.SDK.IMessage __loc1 = __GetMessage();
-			__loc1.InitializeRequestMessage(__ClientChannel, "FCRMSvrSalesLib", __GetActiveInterfaceName(), "DeleteSalesEvent");
-			__loc1.WriteWideString("SalesEventID", SalesEventID);
-			__loc1.FinalizeMessage();
-			return __ClientChannel.AsyncDispatch(__loc1, __Callback, __UserData);
+			RemObjects.SDK.IMessage __Message = __GetMessage();
+			__Message.InitializeRequestMessage(__ClientChannel, "FCRMSvrSalesLib", __GetActiveInterfaceName(), "DeleteSalesEvent");
+			__Message.WriteWideString("SalesEventID", SalesEventID);
+			__Message.FinalizeMessage();
+			return __ClientChannel.AsyncDispatch(__Message, __Callback, __UserData);
 		}
 
 
@@ -614,10 +614,10 @@ namespace CRMIntf {
 
 
 		virtual public System.IAsyncResult BeginGetActivePressReleases(System.AsyncCallback __Callback, Object __UserData) {
-			RemObjects.SDK.IMessage __loc1 = __GetMessage();
-			__loc1.InitializeRequestMessage(__ClientChannel, "FCRMSvrSalesLib", __GetActiveInterfaceName(), "GetActivePressReleases");
-			__loc1.FinalizeMessage();
-			return __ClientChannel.AsyncDispatch(__loc1, __Callback, __UserData);
+			RemObjects.SDK.IMessage __Message = __GetMessage();
+			__Message.InitializeRequestMessage(__ClientChannel, "FCRMSvrSalesLib", __GetActiveInterfaceName(), "GetActivePressReleases");
+			__Message.FinalizeMessage();
+			return __ClientChannel.AsyncDispatch(__Message, __Callback, __UserData);
 		}
 
 
@@ -625,36 +625,36 @@ namespace CRMIntf {
 		/// The array is read into a local before Clear, since Clear empties the reply it came from.
 		/// </summary>
 		virtual public TPressRelease[] EndGetActivePressReleases(System.IAsyncResult __AsyncResult) {
-			RemObjects.SDK.IMessage __loc1 = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
-			TPressRelease[] __loc2 = (TPressRelease[])__loc1.Read("Result", typeof(TPressRelease[]), RemObjects.SDK.StreamingFormat.Default);
-			__loc1.Clear();
-			return __loc2;
+			RemObjects.SDK.IMessage __Message = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
+			TPressRelease[] __Result = (TPressRelease[])__Message.Read("Result", typeof(TPressRelease[]), RemObjects.SDK.StreamingFormat.Default);
+			__Message.Clear();
+			return __Result;
 		}
 
 
 		virtual public System.IAsyncResult BeginPressReleaseManager(TPressReleaseManagerSearch Search, System.AsyncCallback __Callback, Object __UserData) {
-			RemObjects.SDK.IMessage __loc1 = __GetMessage();
-			__loc1.InitializeRequestMessage(__ClientChannel, "FCRMSvrSalesLib", __GetActiveInterfaceName(), "PressReleaseManager");
-			__loc1.Write("Search", Search, typeof(TPressReleaseManagerSearch), RemObjects.SDK.StreamingFormat.Default);
-			__loc1.FinalizeMessage();
-			return __ClientChannel.AsyncDispatch(__loc1, __Callback, __UserData);
+			RemObjects.SDK.IMessage __Message = __GetMessage();
+			__Message.InitializeRequestMessage(__ClientChannel, "FCRMSvrSalesLib", __GetActiveInterfaceName(), "PressReleaseManager");
+			__Message.Write("Search", Search, typeof(TPressReleaseManagerSearch), RemObjects.SDK.StreamingFormat.Default);
+			__Message.FinalizeMessage();
+			return __ClientChannel.AsyncDispatch(__Message, __Callback, __UserData);
 		}
 
 
 		virtual public Binary EndPressReleaseManager(System.IAsyncResult __AsyncResult) {
-			RemObjects.SDK.IMessage __loc1 = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
-			Binary __loc2 = (Binary)__loc1.Read("Result", typeof(Binary), RemObjects.SDK.StreamingFormat.Default);
-			__loc1.Clear();
-			return __loc2;
+			RemObjects.SDK.IMessage __Message = ((RemObjects.SDK.IClientAsyncResult)__AsyncResult).Message;
+			Binary __Result = (Binary)__Message.Read("Result", typeof(Binary), RemObjects.SDK.StreamingFormat.Default);
+			__Message.Clear();
+			return __Result;
 		}
 
 
 		virtual public System.IAsyncResult BeginDeletePressRelease(String PressReleaseID, System.AsyncCallback __Callback, Object __UserData) {
-			RemObjects.SDK.IMessage __loc1 = __GetMessage();
-			__loc1.InitializeRequestMessage(__ClientChannel, "FCRMSvrSalesLib", __GetActiveInterfaceName(), "DeletePressRelease");
-			__loc1.WriteWideString("PressReleaseID", PressReleaseID);
-			__loc1.FinalizeMessage();
-			return __ClientChannel.AsyncDispatch(__loc1, __Callback, __UserData);
+			RemObjects.SDK.IMessage __Message = __GetMessage();
+			__Message.InitializeRequestMessage(__ClientChannel, "FCRMSvrSalesLib", __GetActiveInterfaceName(), "DeletePressRelease");
+			__Message.WriteWideString("PressReleaseID", PressReleaseID);
+			__Message.FinalizeMessage();
+			return __ClientChannel.AsyncDispatch(__Message, __Callback, __UserData);
 		}
 
 

@@ -34,25 +34,25 @@ namespace CRMIntf {
         
         /// <remarks/>
         public virtual System.IAsyncResult BeginCustomerList(TCustomerListReportOptions Options, System.AsyncCallback __Callback, object __UserData) {
-            RemObjects.SDK.IMessage __loc1 = this.__GetMessage();
-            __loc1.InitializeRequestMessage(this.__ClientChannel, "FCRMSvrCoreLib", this.__GetActiveInterfaceName(), "CustomerList");
+            RemObjects.SDK.IMessage __Message = this.__GetMessage();
+            __Message.InitializeRequestMessage(this.__ClientChannel, "FCRMSvrCoreLib", this.__GetActiveInterfaceName(), "CustomerList");
             // Options is written as a complex type with the default streaming format, under the
             // parameter name "Options".
-            __loc1.Write("Options", Options, typeof(TCustomerListReportOptions), RemObjects.SDK.StreamingFormat.Default);
-            __loc1.FinalizeMessage();
+            __Message.Write("Options", Options, typeof(TCustomerListReportOptions), RemObjects.SDK.StreamingFormat.Default);
+            __Message.FinalizeMessage();
             // Completion is signalled through __Callback; the report text is read in
             // EndCustomerList.
-            return this.__ClientChannel.AsyncDispatch(__loc1, __Callback, __UserData);
+            return this.__ClientChannel.AsyncDispatch(__Message, __Callback, __UserData);
         }
         
         /// <remarks/>
         public virtual string EndCustomerList(System.IAsyncResult __AsyncResult) {
-            RemObjects.SDK.IMessage __loc1 = ((RemObjects.SDK.IClientAsyncResult)(__AsyncResult)).Message;
+            RemObjects.SDK.IMessage __Message = ((RemObjects.SDK.IClientAsyncResult)(__AsyncResult)).Message;
             // The report comes back as a single wide string stored under "Result".
-            string __loc2 = __loc1.ReadWideString("Result");
+            string __Result = __Message.ReadWideString("Result");
             // Clear runs only after the result has been copied out.
-            __loc1.Clear();
-            return __loc2;
+            __Message.Clear();
+            return __Result;
         }
     }
 }
